@@ -1,0 +1,536 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Threading;
+using System.Windows;
+
+
+namespace DB1000Config_Beta001
+{
+    public partial class FormKalibrierung : Form
+    {
+        
+        
+        private static int                       iNennDruck = 0;
+        private static System.Windows.Forms.Timer timer1    = new System.Windows.Forms.Timer();
+        myUSBHelper         USBHelper       = new myUSBHelper();
+        activeUnitEnum      mActiveUnit;
+        int                 processStepDB   = 0;
+        int                 processStepSDB  = 0;
+        double              momentanDruck   = 0;
+
+        internal FormKalibrierung(myUSBHelper mainUSBHelper)
+        {
+            USBHelper = mainUSBHelper;
+            InitializeComponent();
+        }
+
+        private void FormKalibrierung_Load(object sender, EventArgs e)
+        {
+            initForm();
+        }
+
+        private void initForm()
+        {
+            iNennDruck                  = DB1000ConfigMain.iNennDruck;
+            nmrcUpDnUKDB.Maximum        = nmrcUpDnOKDB.Maximum      = nmrcUpDnUKSDB.Maximum      = nmrcUpDnOKSDB.Maximum      = iNennDruck;
+            nmrcUpDnUKDB.Minimum        = nmrcUpDnOKDB.Minimum      = nmrcUpDnUKSDB.Minimum      = nmrcUpDnOKSDB.Minimum      = 0;
+            timer1.Interval             = 500;
+            timer1.Tick                += new EventHandler(this.timer2_Tick);
+        }
+
+       
+        private void button1_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+        
+
+        private void btnKalibDB_Click(object sender, EventArgs e)
+        {
+            mActiveUnit = activeUnitEnum.DB;
+            btnKalibDB.Enabled = false;
+            setUnvisible(mActiveUnit);
+            enableControls();
+            if (USBHelper.startKalibDB(mActiveUnit) && USBHelper.KalibReplyDB != 45)
+            {
+                Cursor.Current = Cursors.WaitCursor;
+                pBKalibDB.Visible       = true;
+                nmrcUpDnUKDB.Visible    = true;
+                processStepDB           = 1;
+                populateLB(mActiveUnit, processStepDB);
+                Thread.Sleep(2000);
+                nmrcUpDnUKDB.Focus();
+                Cursor.Current = Cursors.Default;
+            }
+            else
+            {
+                if(USBHelper.KalibReplyDB == 45)
+                {
+                    populateLB(mActiveUnit, 0);
+                }
+                else
+                {
+                    processStepDB = 2;
+                    populateLB(mActiveUnit, processStepDB);
+                    if (!(DB1000ConfigMain.lastIndex == -1))
+                    {
+                        if (USBHelper.openDevice(DB1000ConfigMain.lastIndex))
+                        {
+                            USBHelper.test();
+                            USBHelper.getHauptInfo();
+                        }
+
+                    }
+                }
+                pBKalibFehlerDB.Visible = true;
+                Cursor.Current = Cursors.WaitCursor;
+                Thread.Sleep(2000);
+                resetForm(mActiveUnit);
+                btnKalibDB.Enabled = true;
+                Cursor.Current = Cursors.Default;
+            }
+        }
+
+        private void enableControls()
+        {
+            nmrcUpDnOKDB.Enabled    = nmrcUpDnOKSDB.Enabled = nmrcUpDnUKDB.Enabled  = nmrcUpDnUKSDB.Enabled    = btnEndDB.Enabled  = btnEndSDB.Enabled = true; 
+        }
+
+        private void setUnvisible(activeUnitEnum activUnit)
+        {
+            pBKalibDB.Visible       = pBUKDB.Visible        = pBOKDB.Visible        = pBEndDB.Visible           = false;
+            pBKalibFehlerDB.Visible = pBOKFehlerDB.Visible  = pBUKFehlerDB.Visible  = pBEndFehlerDB.Visible     = false;
+            nmrcUpDnUKDB.Visible    = nmrcUpDnOKDB.Visible  = tBDB.Visible          = btnEndDB.Visible          = false;
+            lblUKDB.Visible         = lblOKDB.Visible       = false;
+            pBKalibSDB.Visible      = pBUKSDB.Visible       = pBOKSDB.Visible       = pBEndSDB.Visible          = false;
+            pBKalibFehlerSDB.Visible= pBOKFehlerSDB.Visible = pBUKFehlerSDB.Visible = pBEndFehlerSDB.Visible    = false;
+            nmrcUpDnUKSDB.Visible   = nmrcUpDnOKSDB.Visible = tBSDB.Visible         = btnEndSDB.Visible         = false;
+            lblUKSDB.Visible         = lblOKSDB.Visible = false;
+        }
+
+        private void setUnterKalibPnkt(object sender, activeUnitEnum activeUnitEnum)
+        {
+            int Pressure = 0;
+            if (activeUnitEnum == activeUnitEnum.DB)
+            {
+                Pressure = (int)(nmrcUpDnUKDB.Value * 10);
+                if (USBHelper.setUnterKalibPnkt(activeUnitEnum, Pressure))
+                {
+                    nmrcUpDnUKDB.Enabled    = false;
+                    pBUKDB.Visible          = true;
+                    lblUKDB.Visible         = true;
+                    nmrcUpDnOKDB.Visible    = true;
+                    nmrcUpDnOKDB.Value      = (decimal)iNennDruck / 100 * 80;
+                    processStepDB           = 3;
+                    populateLB(activeUnitEnum, processStepDB);
+                    nmrcUpDnOKDB.Focus();
+                }
+                else
+                {
+                    pBUKFehlerDB.Visible = true;
+                    processStepDB = 4;
+                    populateLB(activeUnitEnum, processStepDB);
+                    Thread.Sleep(1500);
+                    resetForm(mActiveUnit);
+                }
+            }
+            else
+            {
+                Pressure = (int)(nmrcUpDnUKSDB.Value * 10);
+                if (USBHelper.setUnterKalibPnkt(activeUnitEnum, Pressure))
+                {
+                    nmrcUpDnUKSDB.Enabled = false;
+                    pBUKSDB.Visible = true;
+                    lblUKSDB.Visible = true;
+                    nmrcUpDnOKSDB.Visible = true;
+                    nmrcUpDnOKSDB.Value = (decimal)iNennDruck / 100 * 80;
+                    processStepSDB = 3;
+                    populateLB(activeUnitEnum, processStepSDB);
+                    nmrcUpDnOKSDB.Focus();
+                }
+                else
+                {
+                    pBUKFehlerSDB.Visible = true;
+                    processStepSDB = 4;
+                    populateLB(activeUnitEnum, processStepSDB);
+                    Thread.Sleep(1500);
+                    resetForm(mActiveUnit);
+                }
+            }
+        }
+
+        
+
+        private void resetForm(activeUnitEnum activeUnitEnum)
+        {
+            setUnvisible(activeUnitEnum);
+            enableControls();
+            if (activeUnitEnum == activeUnitEnum.DB)
+            {
+                btnKalibDB.Enabled  = true;
+                btnKalibDB.Focus();
+                processStepDB       = 0;
+            }
+            if (activeUnitEnum == activeUnitEnum.SDB)
+            {
+                btnKalibSDB.Enabled = true;
+                btnKalibSDB.Focus();
+                processStepSDB      = 0;
+            }
+        }
+
+        private void setOberKalibPnkt(object sender, activeUnitEnum activeUnitEnum)
+        {
+            int Pressure = 0;
+            if (activeUnitEnum == activeUnitEnum.DB)
+            {
+                Pressure = (int)(nmrcUpDnOKDB.Value * 10);
+                if (USBHelper.setOberKalibPnkt(activeUnitEnum, Pressure))
+                {
+                    nmrcUpDnOKDB.Enabled    = false;
+                    pBOKDB.Visible          = true;
+                    lblOKDB.Visible         = true;
+                    tBDB.Visible            = true;
+                    processStepDB           = 5;
+                    populateLB(activeUnitEnum, processStepDB);
+                    btnEndDB.Visible        = true;
+                    btnEndDB.Focus();
+                    if (!refreshTextBox(activeUnitEnum, 0)) return;
+                }
+                else
+                {
+                    pBOKFehlerDB.Visible    = true;
+                    processStepDB           = 6;
+                    populateLB(activeUnitEnum, processStepDB);
+                    Thread.Sleep(1500);
+                    resetForm(mActiveUnit);
+                }
+            }
+            else
+            {
+                Pressure = (int)(nmrcUpDnOKSDB.Value * 10);
+                if (USBHelper.setOberKalibPnkt(activeUnitEnum, Pressure))
+                {
+                    nmrcUpDnOKSDB.Enabled   = false;
+                    pBOKSDB.Visible         = true;
+                    lblOKSDB.Visible        = true;
+                    tBSDB.Visible           = true;
+                    processStepSDB          = 5;
+                    populateLB(activeUnitEnum, processStepSDB);
+                    btnEndSDB.Visible       = true;
+                    btnEndSDB.Focus();
+                    if (!refreshTextBox(activeUnitEnum, 0)) return;
+                }
+                else
+                {
+                    pBOKFehlerSDB.Visible   = true;
+                    processStepSDB          = 6;
+                    populateLB(activeUnitEnum, processStepSDB);
+                    Thread.Sleep(1500);
+                    resetForm(mActiveUnit);
+                }
+            }
+        }
+
+        private bool refreshTextBox(activeUnitEnum activeUnitEnum, int counter)
+        {
+            bool    res = false;
+            double  X   = 0;
+            string  Y;
+            if (activeUnitEnum == activeUnitEnum.DB)
+            {
+                if (counter == 0)
+                {
+                    Thread.Sleep(300);
+                    if (!USBHelper.get6())
+                    {
+                        FormError error = new FormError("Berechnung/ Speicherung Kalibrierung fehlgeschlagen");
+                        error.ShowDialog();
+                        return res;
+                    }
+                    if (USBHelper.getMomentanDruck())
+                    {
+                        timer1.Start();
+                        backgroundWorker1.RunWorkerAsync();
+                        X = USBHelper.MomentanDruck;
+                        Y = string.Format("{0:0.0}", (Math.Truncate(X * 10) / 10));
+                        tBDB.Text = Y + " bar";
+                        res = true;
+                    }
+                }
+                else
+                {
+                    Y = string.Format("{0:0.0}", (Math.Truncate(momentanDruck * 10) / 10));
+                    tBDB.Text = Y + " bar";
+                    res = true;
+                    tBDB.Update();
+                }
+            }
+            else
+            {
+                if (counter == 0)
+                {
+                    Thread.Sleep(300);
+                    if (!USBHelper.get6())
+                    {
+                        FormError error = new FormError("Berechnung/ Speicherung Kalibrierung fehlgeschlagen");
+                        error.ShowDialog();
+                        return res;
+                    }
+                    if (USBHelper.getMomentanDruck())
+                    {
+                        timer1.Start();
+                        backgroundWorker1.RunWorkerAsync();
+                        X = USBHelper.MomentanDruck;
+                        Y = string.Format("{0:0.0}", (Math.Truncate(X * 10) / 10));
+                        tBSDB.Text = Y + " bar";
+                        res = true;
+                    }
+                }
+                else
+                {
+                    Y = string.Format("{0:0.0}", (Math.Truncate(momentanDruck * 10) / 10));
+                    tBSDB.Text = Y + " bar";
+                    res = true;
+                    tBSDB.Update();
+                }
+            }
+            
+           return res;
+        }
+
+        private void endKalib(activeUnitEnum activeUnitEnum)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            populateLB(activeUnitEnum, 7);
+            Thread.Sleep(1500);
+            Cursor.Current = Cursors.Default;
+            if (activeUnitEnum == activeUnitEnum.DB)
+            {
+                timer1.Stop();
+                backgroundWorker1.CancelAsync();
+                if (USBHelper.endKalib(mActiveUnit))
+                {
+                    pBEndDB.Visible     = true;
+                    btnKalibDB.Enabled  = true;
+                    processStepDB       = 8;
+                    populateLB(activeUnitEnum, processStepDB);
+                    processStepDB = 0;
+                }
+                else
+                {
+                    pBEndFehlerDB.Visible   = true;
+                    processStepDB           = 9;
+                    populateLB(activeUnitEnum, processStepDB);
+                    Thread.Sleep(1500);
+                    resetForm(mActiveUnit);
+                }
+                btnEndDB.Enabled    = false;
+                btnKalibDB.Focus();
+            }
+            if (activeUnitEnum == activeUnitEnum.SDB)
+            {
+                timer1.Stop();
+                backgroundWorker1.CancelAsync();
+                if (USBHelper.endKalib(mActiveUnit))
+                {
+                    pBEndSDB.Visible    = true;
+                    btnKalibSDB.Enabled = true;
+                    processStepSDB      = 8;
+                    populateLB(activeUnitEnum, processStepSDB);
+                    processStepSDB = 0;
+                }
+                else
+                {
+                    pBEndFehlerSDB.Visible  = true;
+                    processStepSDB          = 9;
+                    populateLB(activeUnitEnum, processStepSDB);
+                    Thread.Sleep(1500);
+                    resetForm(mActiveUnit);
+                }
+                btnEndSDB.Enabled   = false;
+                btnKalibSDB.Focus();
+            }
+            
+        }
+
+        private void timer2_Tick(object sender, EventArgs e)
+        {
+            refreshTextBox(mActiveUnit, 1);
+            
+        }
+
+        private void btnKalibSDB_Click(object sender, EventArgs e)
+        {
+            mActiveUnit = activeUnitEnum.SDB;
+            btnKalibSDB.Enabled = false;
+            setUnvisible(mActiveUnit);
+            enableControls();
+            if (USBHelper.startKalibDB(mActiveUnit) && USBHelper.KalibReplyDB != 45)
+            {
+                Cursor.Current = Cursors.WaitCursor;
+                pBKalibSDB.Visible      = true;
+                nmrcUpDnUKSDB.Visible   = true;
+                processStepSDB          = 1;
+                populateLB(mActiveUnit, processStepSDB);
+                Thread.Sleep(2000);
+                nmrcUpDnUKSDB.Focus();
+                Cursor.Current = Cursors.Default;
+            }
+            else
+            {
+                if (USBHelper.KalibReplyDB == 45)
+                {
+                    populateLB(mActiveUnit, 0);
+                }
+                else
+                {
+                    processStepSDB = 2;
+                    populateLB(mActiveUnit, processStepSDB);
+                    if (!(DB1000ConfigMain.lastIndex == -1))
+                    {
+                        if (USBHelper.openDevice(DB1000ConfigMain.lastIndex))
+                        {
+                            USBHelper.test();
+                            USBHelper.getHauptInfo();
+                        }
+
+                    }
+                }
+                pBKalibFehlerSDB.Visible    = true;
+                Cursor.Current              = Cursors.WaitCursor;
+                Thread.Sleep(2000);
+                resetForm(mActiveUnit);
+                btnKalibSDB.Enabled         = true;
+                Cursor.Current              = Cursors.Default;
+            }
+
+        }
+
+        private void populateLB(activeUnitEnum mActiveUnit, int processStepDB)
+        {
+            string UnitString       = (mActiveUnit == activeUnitEnum.DB) ? "DB" : "SDB";
+            string UKString         = (mActiveUnit == activeUnitEnum.DB) ? nmrcUpDnUKDB.Value.ToString() : nmrcUpDnUKSDB.Value.ToString();
+            string OKString         = (mActiveUnit == activeUnitEnum.DB) ? nmrcUpDnOKDB.Value.ToString() : nmrcUpDnOKSDB.Value.ToString();
+            string part1            = "[I]- ";
+            string part2            = "";
+            string space            = " ";
+            string part4_UKString   = "unterer Kalibrierpunkt";
+            string part4_OKString   = "oberer Kalibrierpunkt";
+            string bar              = "bar";
+            string fehler_UKString  = "gestartet";
+            string fehler_OKString  = "...OK";
+            string fehler_okString  = "...Fehler";
+            string pfeil            = "->";
+            string abbruch          = "anhalten";
+            string neustart         = "beendet";
+            string kal              = "Kalibreierung";
+            string htmlLineBreak    = Environment.NewLine+"Widerholung des Kalibriervorgangns notwendig";
+            string lotMessage       = "Lötbrücke ist nicht geschlossen...";
+
+            switch (processStepDB)
+            {
+                case 1:
+                part2   = part1 + UnitString + space + kal + space + fehler_UKString; 
+                break;
+
+                case 2:
+                    part2 = part1 + UnitString + space + kal + space + fehler_UKString + fehler_okString + htmlLineBreak;
+                break;
+
+                case 3:
+                    part2 = UnitString + space + part4_UKString + space + pfeil + space + UKString + space + bar + fehler_OKString;
+                break;
+
+                case 4:
+                    part2 = UnitString + space + part4_UKString + space + pfeil + space + UKString + space + bar + fehler_okString + htmlLineBreak;
+                break;
+
+                case 5:
+                    part2 = UnitString + space + part4_OKString + space +pfeil + space + OKString + space + bar + fehler_OKString;
+                break;
+
+                case 6:
+                    part2 = UnitString + space + part4_OKString + space +pfeil + space + OKString + space + bar + fehler_okString + htmlLineBreak;
+                break;
+
+                case 7:
+                    part2 = part1 + kal + space + abbruch;
+                break;
+
+                case 8:
+                    part2 = part1 + kal + space + neustart;
+                break;
+
+                case 9:
+                    part2 = part1 + kal + space + neustart + space+ fehler_okString + htmlLineBreak;
+                break;
+
+                case 0:
+                    part2 = part1 + UnitString + space + lotMessage + Environment.NewLine+"Schließen Sie die Lötbrücke, und wiederholen Sie den Vorgang";
+                break;
+            }
+            if (tBoxInfo.Text.Length == 0) tBoxInfo.AppendText(part2);
+            else                           tBoxInfo.AppendText(Environment.NewLine + part2);
+            
+        }
+
+        private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
+        {
+            while (true)
+            {
+                if (USBHelper.getMomentanDruck())
+                    momentanDruck = USBHelper.MomentanDruck;
+                Thread.Sleep(500);
+                if (backgroundWorker1.CancellationPending)
+                {
+                    e.Cancel = true;
+                    backgroundWorker1.ReportProgress(0);
+                    return;
+                }
+            }
+        }
+
+        private void btnEndDB_Click(object sender, EventArgs e)
+        {
+            endKalib(mActiveUnit);
+            DB1000ConfigMain.kalibriert = DB1000ConfigMain.kalibriertSchaltVerz = true;
+        }
+
+        #region KeyPressEventHandler
+
+        private void nmrcUpDnUKDB_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == (char)System.Windows.Forms.Keys.Enter)
+            {
+                setUnterKalibPnkt(sender, mActiveUnit);
+            }
+        }
+
+        private void nmrcUpDnOKDB_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == (char)System.Windows.Forms.Keys.Enter)
+            {
+                setOberKalibPnkt(sender, mActiveUnit);
+            }
+        }
+
+        private void nmrcUpDnUKSDB_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == (char)System.Windows.Forms.Keys.Enter)
+            {
+                setUnterKalibPnkt(sender, mActiveUnit);
+            }
+        }
+
+        private void nmrcUpDnOKSDB_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == (char)System.Windows.Forms.Keys.Enter)
+            {
+                setOberKalibPnkt(sender, mActiveUnit);
+            }
+        }
+        #endregion
+    }
+}
