@@ -9,6 +9,8 @@ namespace DB1000Config_Beta001
 {
     enum schaltVerhalten { unknown, steigend, fallend, freiFallend, freiSteigend }
 
+    enum activeUnitEnum { DB, SDB }
+
     /// <summary>
     /// Klasse zum Verwalten der Verbindung von PC per USB und den DB1000
     /// using FTD2XX_NET;

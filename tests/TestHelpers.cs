@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace DB1000Config.Tests
+{
+    /// <summary>
+    /// Frischer ApplicationData-Ordner (HOME / XDG_CONFIG_HOME) und Geräte des Stand-ins je Test
+    /// </summary>
+    internal static class TestEnvironment
+    {
+        private static int serial = 100;
+
+        static TestEnvironment()
+        {
+            // Ausnahmen in Ereignissen der Forms erreichen den Test
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
+            Application.ThreadException += (s, e) => { throw new TargetInvocationException(e.Exception); };
+        }
+
+        // neue Seriennummer, damit jeder Test ein Gerät mit Voreinstellungen bekommt
+        internal static string NewSerial()
+        {
+            return "DB1" + (serial++).ToString("00000") + Guid.NewGuid().ToString("N").Substring(0, 3);
+        }
+
+        internal static string Fresh(string devices)
+        {
+            string home = Path.Combine(Path.GetTempPath(), "db1000tests", Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(home);
+            Environment.SetEnvironmentVariable("HOME", home);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(home, ".config"));
+            Environment.SetEnvironmentVariable("FTD2XX_STUB_DEVICES", devices);
+            Environment.SetEnvironmentVariable("WMI_STUB_DRIVERS", null);
+            return DorletoDir;
+        }
+
+        internal static string DorletoDir
+        {
+            get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "DORLETO"); }
+        }
+
+        internal static string LogText
+        {
+            get
+            {
+                string path = Path.Combine(DorletoDir, "Protokoll.LOG");
+                return File.Exists(path) ? File.ReadAllText(path) : "";
+            }
+        }
+    }
+
+    /// <summary>
+    /// Beantwortet modale Dialoge: findet die offene Form in Application.OpenForms und klickt ihren Button
+    /// </summary>
+    internal static class Dialogs
+    {
+        private static readonly Queue<Func<bool>> answers = new Queue<Func<bool>>();
+        private static readonly HashSet<Form> answered = new HashSet<Form>();
+        private static Timer timer;
+
+        internal static void Answer<T>(string button, Action<T> fill = null) where T : Form
+        {
+            answers.Enqueue(() =>
+            {
+                T form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && !answered.Contains(f));
+                if (form == null) return false;
+                answered.Add(form);
+                fill?.Invoke(form);
+                Field<Button>(form, button).PerformClick();
+                return true;
+            });
+            if (timer == null)
+            {
+                timer = new Timer { Interval = 50 };
+                timer.Tick += (s, e) => { if (answers.Count > 0 && answers.Peek()()) answers.Dequeue(); };
+            }
+            timer.Start();
+        }
+
+        internal static int Pending
+        {
+            get { return answers.Count; }
+        }
+
+        internal static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+
+        internal static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+        }
+    }
+}
