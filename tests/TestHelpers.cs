@@ -63,7 +63,14 @@ namespace DB1000Config.Tests
     {
         private static readonly Queue<Func<bool>> answers = new Queue<Func<bool>>();
         private static readonly HashSet<Form> answered = new HashSet<Form>();
-        private static Timer timer;
+        private static readonly Timer timer = createTimer();
+
+        private static Timer createTimer()
+        {
+            var t = new Timer { Interval = 50 };
+            t.Tick += (s, e) => { if (answers.Count > 0 && answers.Peek()()) answers.Dequeue(); };
+            return t;
+        }
 
         internal static void Answer<T>(string button, Action<T> fill = null) where T : Form
         {
@@ -76,11 +83,23 @@ namespace DB1000Config.Tests
                 Field<Button>(form, button).PerformClick();
                 return true;
             });
-            if (timer == null)
+            timer.Start();
+        }
+
+        /// <summary>
+        /// Schließt die nächste MessageBox (unter Mono die Form "MessageBoxForm") und gibt ihren Text weiter
+        /// </summary>
+        internal static void AnswerMessageBox(Action<string> text = null)
+        {
+            answers.Enqueue(() =>
             {
-                timer = new Timer { Interval = 50 };
-                timer.Tick += (s, e) => { if (answers.Count > 0 && answers.Peek()()) answers.Dequeue(); };
-            }
+                Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible && !answered.Contains(f));
+                if (box == null) return false;
+                answered.Add(box);
+                text?.Invoke(Field<string>(box, "msgbox_text"));
+                box.Close();
+                return true;
+            });
             timer.Start();
         }
 
