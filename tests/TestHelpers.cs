@@ -30,6 +30,9 @@ namespace DB1000Config.Tests
             return "DB1" + (serial++).ToString("00000") + Guid.NewGuid().ToString("N").Substring(0, 3);
         }
 
+        // "," steht für keine Geräte / Treiber: ein leerer Wert löscht die Umgebungsvariable
+        internal const string None = ",";
+
         internal static string Fresh(string devices)
         {
             string home = Path.Combine(Path.GetTempPath(), "db1000tests", Guid.NewGuid().ToString("N"));
