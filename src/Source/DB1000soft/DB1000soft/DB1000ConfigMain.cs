@@ -654,7 +654,7 @@ namespace DB1000Config_Beta001
             string pathLog = Path.Combine(dir.FullName, "Protokoll.LOG");
             if (!File.Exists(path))
             {
-                File.CreateText(path).Dispose();
+                File.WriteAllText(path, File.ReadAllText(pathLog));
             }
             else 
             {
