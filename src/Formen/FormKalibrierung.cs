@@ -303,13 +303,13 @@ namespace DB1000Config_Beta001
         private void endKalib(activeUnitEnum activeUnitEnum)
         {
             Cursor.Current = Cursors.WaitCursor;
+            timer1.Stop();
+            backgroundWorker1.CancelAsync();
             populateLB(activeUnitEnum, 7);
             Thread.Sleep(1500);
             Cursor.Current = Cursors.Default;
             if (activeUnitEnum == activeUnitEnum.DB)
             {
-                timer1.Stop();
-                backgroundWorker1.CancelAsync();
                 if (USBHelper.endKalib(mActiveUnit))
                 {
                     pBEndDB.Visible     = true;
@@ -331,8 +331,6 @@ namespace DB1000Config_Beta001
             }
             if (activeUnitEnum == activeUnitEnum.SDB)
             {
-                timer1.Stop();
-                backgroundWorker1.CancelAsync();
                 if (USBHelper.endKalib(mActiveUnit))
                 {
                     pBEndSDB.Visible    = true;
