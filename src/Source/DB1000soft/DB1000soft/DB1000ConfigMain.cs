@@ -78,7 +78,6 @@ namespace DB1000Config_Beta001
 
         private void setSSlbl(string status)
         {
-            status = res_man.GetString("tSS_User", cul);
             this.tSS_User.Text = status;
         }
         #endregion
@@ -814,7 +813,7 @@ namespace DB1000Config_Beta001
         private void timer2_Tick(object sender, EventArgs e)
         {
             span = span.Subtract(span1);
-            tSS_User.Text = res_man.GetString("tSS_User_TimerValid", cul) + span.ToString("mm\\:ss");
+            if (span != TimeSpan.Zero) OnTimeSpanChanged(res_man.GetString("tSS_User_TimerValid", cul) + span.ToString("mm\\:ss"));
             if (span == TimeSpan.Zero) OnTimeSpanChanged(res_man.GetString("tSS_User", cul));
         }
 
