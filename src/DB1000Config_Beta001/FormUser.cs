@@ -14,7 +14,7 @@ namespace DB1000Config_Beta001
     {
         internal static bool TryAgain = false;                                          //Anmeldung fehlgeschlagen, Aufrufer fragt erneut
 
-        internal const string passPhrase = "<encryption-key>";                          //Schlüssel für die Passwörter
+        internal const string passPhrase = "DB1000soft-Benutzer";                       //Schlüssel für die Benutzer-Passwörter
         internal const string secAdmin = "Administrator";                               //Sektion des Administrator-Passworts in dorletoPW.ini
         internal const string keyAdmin = "Passwort";
         internal const string secUsers = "Benutzer";                                    //Sektion der Benutzer (Name=Passwort)
