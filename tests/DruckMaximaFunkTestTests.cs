@@ -18,20 +18,6 @@ namespace DB1000Config.Tests
             return main;
         }
 
-        // Schritte in der offenen Form T mit eigenem Timer, damit Dialogs die Folgedialoge (FormConfirm, FormError) beantwortet
-        private static void inForm<T>(Action<T> steps) where T : Form
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                T form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
-                if (form == null) return;
-                timer.Stop();
-                steps(form);
-            };
-            timer.Start();
-        }
-
         private static string text(Form form, string label)
         {
             return Dialogs.Field<Label>(form, label).Text;
@@ -55,7 +41,7 @@ namespace DB1000Config.Tests
             DateTime start = DateTime.Now;
             using (var main = open())
             {
-                inForm<FormDruckMaxima>(f =>
+                Dialogs.InForm<FormDruckMaxima>(f =>
                 {
                     before = new[] { text(f, "lblDruckDB"), text(f, "lblDatumDB"), text(f, "lblDruckSDB"), text(f, "lblDatumSDB") };
                     click(f, "btnDelDB");
@@ -109,7 +95,7 @@ namespace DB1000Config.Tests
             {
                 Environment.SetEnvironmentVariable("FTD2XX_STUB_DEVICES", ",");      // Gerät abgezogen ("" würde die Variable löschen)
                 DB1000ConfigMain.ActiveUser = true;
-                inForm<FormFunkTest>(f => click(f, "btnTestDB"));
+                Dialogs.InForm<FormFunkTest>(f => click(f, "btnTestDB"));
                 Dialogs.Answer<FormError>("btnOK");                 // Kommunikationsfehler
                 Dialogs.Answer<FormError>("btnOK");                 // handleError: kein Gerät mehr
                 try { Dialogs.Call(main, "btnFTest_Click", null, EventArgs.Empty); }

@@ -34,21 +34,6 @@ namespace DB1000Config.Tests
             DB1000ConfigMain.ActiveUser = false;
         }
 
-        // führt die Aktion aus, sobald die modale Form T offen ist, und schließt sie danach
-        private static void whenOpen<T>(Action<T> action) where T : Form
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form == null) return;
-                timer.Stop();
-                try { action(form); }
-                finally { form.Close(); }
-            };
-            timer.Start();
-        }
-
         // Werte des Geräts über einen eigenen myUSBHelper
         private static int[] device()
         {
@@ -79,7 +64,7 @@ namespace DB1000Config.Tests
         {
             string lbl = null;
             double[] points = null;
-            whenOpen<FormSchaltschwellen>(f =>
+            Dialogs.InForm<FormSchaltschwellen>(f =>
             {
                 minusDB(f, 5);
                 Dialogs.Answer<FormConfirm>("btnYes");
@@ -97,7 +82,7 @@ namespace DB1000Config.Tests
         [Fact]
         public void SchaltVerzWrite()
         {
-            whenOpen<FormSchaltVerz>(f =>
+            Dialogs.InForm<FormSchaltVerz>(f =>
             {
                 Dialogs.Field<NumericUpDown>(f, "nUDDB").Value = 0.5m;
                 Dialogs.Field<NumericUpDown>(f, "nUDSDB").Value = 0.2m;
@@ -112,7 +97,7 @@ namespace DB1000Config.Tests
         [Fact]
         public void ProfileSave()
         {
-            whenOpen<FormSchaltVerz>(f => saveProfile(f, "P1"));
+            Dialogs.InForm<FormSchaltVerz>(f => saveProfile(f, "P1"));
             Dialogs.Call(main, "btnSchaltVer_Click", null, EventArgs.Empty);
             var ini = new IniFile(Path.Combine(TestEnvironment.DorletoDir, "Profile", "P1.ini"));
             Assert.Equal(new[] { "16", "96", "112", "60", "80" }, new[] { "Nenndruck", "SchaltSchwDB", "SchaltSchwSDB", "SchaltVerzDB", "SchaltVerzSDB" }.Select(k => ini.IniReadValue("Profil", k)));
@@ -122,14 +107,14 @@ namespace DB1000Config.Tests
         [Fact]
         public void ProfileLoad()
         {
-            whenOpen<FormSchaltschwellen>(f => saveProfile(f, "P1"));
+            Dialogs.InForm<FormSchaltschwellen>(f => saveProfile(f, "P1"));
             Dialogs.Call(main, "btnSchaltSchw_Click", null, EventArgs.Empty);
             var h = new myUSBHelper();
             h.openDevice(0);
             h.setSchaltSchwelle(activeUnitEnum.DB, 50);
             h.setSchaltVerz(activeUnitEnum.SDB, 20);
             string shown = null;
-            whenOpen<FormLoadProfile>(f =>
+            Dialogs.InForm<FormLoadProfile>(f =>
             {
                 Dialogs.Field<ListBox>(f, "lBProfile").SelectedItem = "P1";
                 Dialogs.Answer<FormConfirm>("btnYes");
@@ -146,7 +131,7 @@ namespace DB1000Config.Tests
         public void SteigenderDruckDBStaysBelowSDB()
         {
             int[] values = null;
-            whenOpen<FormSchaltschwellen>(f =>
+            Dialogs.InForm<FormSchaltschwellen>(f =>
             {
                 TrackBar db = Dialogs.Field<TrackBar>(f, "tbDB"), sdb = Dialogs.Field<TrackBar>(f, "tbSDB");
                 db.Value = 120;
@@ -163,7 +148,7 @@ namespace DB1000Config.Tests
         [Fact]
         public void NeinChangesNothing()
         {
-            whenOpen<FormSchaltschwellen>(f =>
+            Dialogs.InForm<FormSchaltschwellen>(f =>
             {
                 minusDB(f, 5);
                 Dialogs.Answer<FormConfirm>("btnNo");
@@ -178,7 +163,7 @@ namespace DB1000Config.Tests
         public void EmptyProfileNameRefused()
         {
             string text = null;
-            whenOpen<FormProfileName>(p =>
+            Dialogs.InForm<FormProfileName>(p =>
             {
                 Dialogs.AnswerMessageBox(t => text = t);
                 Dialogs.Call(p, "btnOK_Click", null, EventArgs.Empty);

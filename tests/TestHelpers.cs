@@ -60,33 +60,64 @@ namespace DB1000Config.Tests
     }
 
     /// <summary>
-    /// Beantwortet modale Dialoge: findet die offene Form in Application.OpenForms und klickt ihren Button
+    /// Beantwortet modale Dialoge: findet die offene Form in Application.OpenForms und klickt ihren Button.
+    /// Jede Antwort gilt der nächsten noch unbeantworteten Form ihres Typs; Antworten verschiedener Typen
+    /// warten nicht aufeinander, und eine Antwort darf selbst weitere Dialoge öffnen.
     /// </summary>
     internal static class Dialogs
     {
-        private static readonly Queue<Func<bool>> answers = new Queue<Func<bool>>();
+        private static readonly List<KeyValuePair<Func<Form>, Action<Form>>> answers = new List<KeyValuePair<Func<Form>, Action<Form>>>();
         private static readonly HashSet<Form> answered = new HashSet<Form>();
         private static readonly Timer timer = createTimer();
 
         private static Timer createTimer()
         {
             var t = new Timer { Interval = 50 };
-            t.Tick += (s, e) => { if (answers.Count > 0 && answers.Peek()()) answers.Dequeue(); };
+            t.Tick += (s, e) =>
+            {
+                foreach (var answer in answers)
+                {
+                    Form form = answer.Key();
+                    if (form == null) continue;
+                    answers.Remove(answer);
+                    answered.Add(form);
+                    form.BeginInvoke(answer.Value, form);          // nach dem Tick, damit der Timer in Folgedialogen weiterläuft
+                    return;
+                }
+            };
             return t;
+        }
+
+        private static void enqueue(Func<Form> find, Action<Form> act)
+        {
+            answers.Add(new KeyValuePair<Func<Form>, Action<Form>>(find, act));
+            timer.Start();
+        }
+
+        private static Form open<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && !answered.Contains(f));
         }
 
         internal static void Answer<T>(string button, Action<T> fill = null) where T : Form
         {
-            answers.Enqueue(() =>
+            enqueue(open<T>, form =>
             {
-                T form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && !answered.Contains(f));
-                if (form == null) return false;
-                answered.Add(form);
-                fill?.Invoke(form);
+                fill?.Invoke((T)form);
                 Field<Button>(form, button).PerformClick();
-                return true;
             });
-            timer.Start();
+        }
+
+        /// <summary>
+        /// Führt die Schritte in der nächsten offenen Form T aus und schließt sie danach
+        /// </summary>
+        internal static void InForm<T>(Action<T> steps) where T : Form
+        {
+            enqueue(open<T>, form =>
+            {
+                try { steps((T)form); }
+                finally { form.Close(); }
+            });
         }
 
         /// <summary>
@@ -94,21 +125,22 @@ namespace DB1000Config.Tests
         /// </summary>
         internal static void AnswerMessageBox(Action<string> text = null)
         {
-            answers.Enqueue(() =>
+            enqueue(() => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible && !answered.Contains(f)), box =>
             {
-                Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible && !answered.Contains(f));
-                if (box == null) return false;
-                answered.Add(box);
                 text?.Invoke(Field<string>(box, "msgbox_text"));
                 box.Close();
-                return true;
             });
-            timer.Start();
         }
 
+        // noch nicht beantwortete Dialoge
         internal static int Pending
         {
             get { return answers.Count; }
+        }
+
+        internal static void Clear()
+        {
+            answers.Clear();
         }
 
         internal static T Field<T>(object target, string name)

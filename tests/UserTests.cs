@@ -40,30 +40,21 @@ namespace DB1000Config.Tests
 
         private static string encrypted(string password) => Encryption.EncryptString(password, FormUser.passPhrase);
 
-        // schließt die nächste sichtbare Form T; läuft der Timer noch, wurde keine geöffnet
-        private static System.Windows.Forms.Timer closeNext<T>() where T : Form
-        {
-            var t = new System.Windows.Forms.Timer { Interval = 50 };
-            t.Tick += (s, e) => { T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible); if (f != null) { t.Stop(); f.Close(); } };
-            t.Start();
-            return t;
-        }
-
         [Fact]
         public void UserLoginWrongThreeTimesThenRight()
         {
             var main = openMain();
             FormUser.getPWIni().IniWriteValue(FormUser.secUsers, "anna", encrypted("geheim"));
-            var funkTest = closeNext<FormFunkTest>();
+            Dialogs.InForm<FormFunkTest>(f => { });
             for (int i = 0; i < 3; i++) login("anna", "falsch");
             Dialogs.Call(main, "btnFTest_Click", null, EventArgs.Empty);
-            Assert.True(funkTest.Enabled);
+            Assert.Equal(1, Dialogs.Pending);                       // Funktionstest nicht geöffnet
             Assert.False(DB1000ConfigMain.ActiveUser);
             Assert.Equal(3, TestEnvironment.LogText.Split('\n').Count(l => l.Contains("fehlgeschlagen: Benutzer anna, Funktionstest")));
 
             login("anna", "geheim");
             Dialogs.Call(main, "btnFTest_Click", null, EventArgs.Empty);
-            Assert.False(funkTest.Enabled);
+            Assert.Equal(0, Dialogs.Pending);
             Assert.True(DB1000ConfigMain.ActiveUser);
             Assert.Contains("Benutzer anna angemeldet: Funktionstest", TestEnvironment.LogText);
             for (int i = 0; i < 60 && !strip(main).StartsWith(text("tSS_User_TimerValid")); i++) { Application.DoEvents(); Thread.Sleep(50); }
@@ -109,12 +100,12 @@ namespace DB1000Config.Tests
             var main = openMain();
             FormUser.getPWIni().IniWriteValue(FormUser.secAdmin, FormUser.keyAdmin, encrypted("admin"));
             DB1000ConfigMain.ActiveAdmin = true;                    // frühere Anmeldung
-            var admin = closeNext<FormOrganizeUsers>();
+            Dialogs.InForm<FormOrganizeUsers>(f => { });
             login("", "falsch");
             login("", "", "btnCancel");
             Dialogs.Call(main, "benutzerToolStripMenuItem_Click", null, EventArgs.Empty);
-            Assert.True(admin.Enabled);
-            admin.Stop();
+            Assert.Equal(1, Dialogs.Pending);                       // Benutzerverwaltung nicht geöffnet
+            Dialogs.Clear();
             Assert.Contains("Anmeldung als Administrator fehlgeschlagen, Versuch 1", TestEnvironment.LogText);
             Assert.DoesNotContain("Versuch 2", TestEnvironment.LogText);
             Assert.DoesNotContain("Administrator angemeldet", TestEnvironment.LogText);
