@@ -93,19 +93,27 @@ namespace DB1000Config.Tests
         {
             using (var main = open())
             {
+                string device = Environment.GetEnvironmentVariable("FTD2XX_STUB_DEVICES");
                 Environment.SetEnvironmentVariable("FTD2XX_STUB_DEVICES", ",");      // Gerät abgezogen ("" würde die Variable löschen)
                 DB1000ConfigMain.ActiveUser = true;
-                Dialogs.InForm<FormFunkTest>(f => click(f, "btnTestDB"));
-                Dialogs.Answer<FormError>("btnOK");                 // Kommunikationsfehler
-                Dialogs.Answer<FormError>("btnOK");                 // handleError: kein Gerät mehr
-                try { Dialogs.Call(main, "btnFTest_Click", null, EventArgs.Empty); }
-                finally
+                try
                 {
-                    DB1000ConfigMain.ActiveUser = false;
-                    Dialogs.Call(main, "clrearError");
+                    Dialogs.InForm<FormFunkTest>(f => click(f, "btnTestDB"));
+                    Dialogs.Answer<FormError>("btnOK");             // Kommunikationsfehler
+                    Dialogs.Answer<FormError>("btnOK");             // handleError: kein Gerät mehr
+                    Dialogs.Call(main, "btnFTest_Click", null, EventArgs.Empty);
+                    Assert.Equal(0, Dialogs.Pending);
+                    Assert.Empty(Dialogs.Field<ListBox>(main, "lBSeriennummern").Items);
+
+                    // wieder eingesteckt: ein fehlerfreier Funktionstest behält Liste und Funktionen
+                    Environment.SetEnvironmentVariable("FTD2XX_STUB_DEVICES", device);
+                    Dialogs.Call(main, "refreshDeviceList");
+                    Dialogs.Field<ListBox>(main, "lBSeriennummern").SelectedIndex = 0;
+                    Dialogs.InForm<FormFunkTest>(f => { });
+                    Dialogs.Call(main, "btnFTest_Click", null, EventArgs.Empty);
+                    Assert.True(Dialogs.Field<GroupBox>(main, "gBFuncts").Visible);
                 }
-                Assert.Equal(0, Dialogs.Pending);
-                Assert.Empty(Dialogs.Field<ListBox>(main, "lBSeriennummern").Items);
+                finally { DB1000ConfigMain.ActiveUser = false; }
                 main.Close();
             }
             Assert.Contains("Fehler bei der Kommunikation", TestEnvironment.LogText);

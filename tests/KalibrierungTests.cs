@@ -1,4 +1,7 @@
 using System;
+using System.ComponentModel;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using DB1000Config_Beta001;
 using Xunit;
@@ -24,6 +27,21 @@ namespace DB1000Config.Tests
             Dialogs.Call(form, field + "_KeyPress", null, new KeyPressEventArgs((char)Keys.Enter));
         }
 
+        // bis zur Messung des oberen Kalibrierpunkts
+        private static void upperPoint(FormKalibrierung form, string unit)
+        {
+            Dialogs.Call(form, "btnKalib" + unit + "_Click", null, EventArgs.Empty);
+            enter(form, "nmrcUpDnUK" + unit, 2.0m);
+            enter(form, "nmrcUpDnOK" + unit, 12.8m);
+        }
+
+        // Nachrichten verarbeiten, damit Timer und Hintergrundmessung laufen
+        private static void pump(int ms)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(20); }
+        }
+
         [Fact]
         public void FullDBCalibration()
         {
@@ -46,6 +64,65 @@ namespace DB1000Config.Tests
                 form.Close();
             }
             DB1000ConfigMain.kalibriert = DB1000ConfigMain.kalibriertSchaltVerz = false;
+        }
+
+        [Fact]
+        public void FailedEndLeavesCalibratedFlagsUnset()
+        {
+            myUSBHelper usb = openDevice(TestEnvironment.NewSerial() + ":16");
+            using (var form = new FormKalibrierung(usb))
+            {
+                form.Show();
+                upperPoint(form, "DB");
+                Environment.SetEnvironmentVariable("FTD2XX_STUB_DEVICES", TestEnvironment.None);
+                Dialogs.Call(form, "btnEndDB_Click", null, EventArgs.Empty);
+                Assert.Contains("Kalibreierung beendet ...Fehler", Dialogs.Field<TextBox>(form, "tBoxInfo").Text);
+                Assert.False(DB1000ConfigMain.kalibriert || DB1000ConfigMain.kalibriertSchaltVerz);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ClosedFormsStopMeasuringAndRefreshing()
+        {
+            myUSBHelper usb = openDevice(TestEnvironment.NewSerial() + ":16");
+            var closed = new FormKalibrierung(usb);
+            closed.Show();
+            closed.Close();
+            var form = new FormKalibrierung(usb);
+            form.Show();
+            upperPoint(form, "DB");
+            pump(1200);
+            Assert.Equal("", Dialogs.Field<TextBox>(closed, "tBDB").Text);      // Timer ruft die geschlossene Form nicht mehr auf
+            form.Close();                                                       // ohne "Beenden"
+            pump(1200);
+            Assert.False(Dialogs.Field<BackgroundWorker>(form, "backgroundWorker1").IsBusy);
+            var timer = (System.Windows.Forms.Timer)typeof(FormKalibrierung).GetField("timer1", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            Assert.False(timer.Enabled);
+        }
+
+        [Fact]
+        public void StartingSDBAtDBUpperPointStopsDBMeasurement()
+        {
+            myUSBHelper usb = openDevice(TestEnvironment.NewSerial() + ":16");
+            using (var form = new FormKalibrierung(usb))
+            {
+                form.Show();
+                upperPoint(form, "DB");
+                Dialogs.Answer<FormError>("btnOK");         // darf nicht kommen: die weiterlaufende DB-Messung stört die des SDB
+                Dialogs.Call(form, "btnKalibSDB_Click", null, EventArgs.Empty);
+                pump(1200);
+                enter(form, "nmrcUpDnUKSDB", 2.0m);
+                enter(form, "nmrcUpDnOKSDB", 12.8m);
+                Assert.Equal(12.8.ToString("0.0") + " bar", Dialogs.Field<TextBox>(form, "tBSDB").Text);
+                Dialogs.Call(form, "btnEndDB_Click", null, EventArgs.Empty);
+                Assert.EndsWith("Kalibreierung beendet", Dialogs.Field<TextBox>(form, "tBoxInfo").Text);
+                form.Close();
+            }
+            DB1000ConfigMain.kalibriert = DB1000ConfigMain.kalibriertSchaltVerz = false;
+            int unanswered = Dialogs.Pending;
+            Dialogs.Clear();
+            Assert.Equal(1, unanswered);
         }
 
         [Fact]

@@ -611,6 +611,7 @@ namespace DB1000Config_Beta001
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Kalibrierung";
             this.Load += new System.EventHandler(this.FormKalibrierung_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormKalibrierung_FormClosed);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pBMDDB)).EndInit();

@@ -30,6 +30,13 @@ namespace DB1000Config_Beta001
             initForm();
         }
 
+        private void FormKalibrierung_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            timer1.Stop();
+            timer1.Tick -= new EventHandler(this.timer2_Tick);
+            backgroundWorker1.CancelAsync();
+        }
+
         private void initForm()
         {
             iNennDruck                  = DB1000ConfigMain.iNennDruck;
@@ -99,6 +106,8 @@ namespace DB1000Config_Beta001
 
         private void setUnvisible(activeUnitEnum activUnit)
         {
+            timer1.Stop();                                  // Messung anhalten, ihre Anzeige wird ausgeblendet
+            backgroundWorker1.CancelAsync();
             pBKalibDB.Visible       = pBUKDB.Visible        = pBOKDB.Visible        = pBEndDB.Visible           = false;
             pBKalibFehlerDB.Visible = pBOKFehlerDB.Visible  = pBUKFehlerDB.Visible  = pBEndFehlerDB.Visible     = false;
             nmrcUpDnUKDB.Visible    = nmrcUpDnOKDB.Visible  = tBDB.Visible          = btnEndDB.Visible          = false;
@@ -300,8 +309,9 @@ namespace DB1000Config_Beta001
            return res;
         }
 
-        private void endKalib(activeUnitEnum activeUnitEnum)
+        private bool endKalib(activeUnitEnum activeUnitEnum)
         {
+            bool res = false;
             Cursor.Current = Cursors.WaitCursor;
             timer1.Stop();
             backgroundWorker1.CancelAsync();
@@ -313,6 +323,7 @@ namespace DB1000Config_Beta001
                 if (USBHelper.endKalib(mActiveUnit))
                 {
                     pBEndDB.Visible     = true;
+                    res                 = true;
                     btnKalibDB.Enabled  = true;
                     processStepDB       = 8;
                     populateLB(activeUnitEnum, processStepDB);
@@ -334,6 +345,7 @@ namespace DB1000Config_Beta001
                 if (USBHelper.endKalib(mActiveUnit))
                 {
                     pBEndSDB.Visible    = true;
+                    res                 = true;
                     btnKalibSDB.Enabled = true;
                     processStepSDB      = 8;
                     populateLB(activeUnitEnum, processStepSDB);
@@ -350,7 +362,7 @@ namespace DB1000Config_Beta001
                 btnEndSDB.Enabled   = false;
                 btnKalibSDB.Focus();
             }
-            
+            return res;
         }
 
         private void timer2_Tick(object sender, EventArgs e)
@@ -492,8 +504,8 @@ namespace DB1000Config_Beta001
 
         private void btnEndDB_Click(object sender, EventArgs e)
         {
-            endKalib(mActiveUnit);
-            DB1000ConfigMain.kalibriert = DB1000ConfigMain.kalibriertSchaltVerz = true;
+            if (endKalib(mActiveUnit))
+                DB1000ConfigMain.kalibriert = DB1000ConfigMain.kalibriertSchaltVerz = true;
         }
 
         #region KeyPressEventHandler

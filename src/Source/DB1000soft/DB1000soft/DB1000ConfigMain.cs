@@ -783,6 +783,7 @@ namespace DB1000Config_Beta001
 
         private void handleError()
         {
+            clrearError();
             StringBuilder devInfo = new StringBuilder();
             devInfo.AppendLine("DORLETO DB1000/2 \n\n");
             if (!refreshDeviceList())
