@@ -33,7 +33,7 @@ namespace DB1000Config_Beta001
         private void FormKalibrierung_FormClosed(object sender, FormClosedEventArgs e)
         {
             timer1.Stop();
-            timer1.Tick -= new EventHandler(this.timer2_Tick);
+            timer1.Tick -= new EventHandler(this.timer1_Tick);
             backgroundWorker1.CancelAsync();
         }
 
@@ -43,7 +43,7 @@ namespace DB1000Config_Beta001
             nmrcUpDnUKDB.Maximum        = nmrcUpDnOKDB.Maximum      = nmrcUpDnUKSDB.Maximum      = nmrcUpDnOKSDB.Maximum      = iNennDruck;
             nmrcUpDnUKDB.Minimum        = nmrcUpDnOKDB.Minimum      = nmrcUpDnUKSDB.Minimum      = nmrcUpDnOKSDB.Minimum      = 0;
             timer1.Interval             = 500;
-            timer1.Tick                += new EventHandler(this.timer2_Tick);
+            timer1.Tick                += new EventHandler(this.timer1_Tick);
         }
 
        
@@ -104,7 +104,7 @@ namespace DB1000Config_Beta001
             nmrcUpDnOKDB.Enabled    = nmrcUpDnOKSDB.Enabled = nmrcUpDnUKDB.Enabled  = nmrcUpDnUKSDB.Enabled    = btnEndDB.Enabled  = btnEndSDB.Enabled = true; 
         }
 
-        private void setUnvisible(activeUnitEnum activUnit)
+        private void setUnvisible(activeUnitEnum activeUnit)
         {
             timer1.Stop();                                  // Messung anhalten, ihre Anzeige wird ausgeblendet
             backgroundWorker1.CancelAsync();
@@ -118,13 +118,13 @@ namespace DB1000Config_Beta001
             lblUKSDB.Visible         = lblOKSDB.Visible = false;
         }
 
-        private void setUnterKalibPnkt(object sender, activeUnitEnum activeUnitEnum)
+        private void setUnterKalibPnkt(object sender, activeUnitEnum activeUnit)
         {
             int Pressure = 0;
-            if (activeUnitEnum == activeUnitEnum.DB)
+            if (activeUnit == activeUnitEnum.DB)
             {
                 Pressure = (int)(nmrcUpDnUKDB.Value * 10);
-                if (USBHelper.setUnterKalibPnkt(activeUnitEnum, Pressure))
+                if (USBHelper.setUnterKalibPnkt(activeUnit, Pressure))
                 {
                     nmrcUpDnUKDB.Enabled    = false;
                     pBUKDB.Visible          = true;
@@ -132,14 +132,14 @@ namespace DB1000Config_Beta001
                     nmrcUpDnOKDB.Visible    = true;
                     nmrcUpDnOKDB.Value      = (decimal)iNennDruck / 100 * 80;
                     processStepDB           = 3;
-                    populateLB(activeUnitEnum, processStepDB);
+                    populateLB(activeUnit, processStepDB);
                     nmrcUpDnOKDB.Focus();
                 }
                 else
                 {
                     pBUKFehlerDB.Visible = true;
                     processStepDB = 4;
-                    populateLB(activeUnitEnum, processStepDB);
+                    populateLB(activeUnit, processStepDB);
                     Thread.Sleep(1500);
                     resetForm(mActiveUnit);
                 }
@@ -147,7 +147,7 @@ namespace DB1000Config_Beta001
             else
             {
                 Pressure = (int)(nmrcUpDnUKSDB.Value * 10);
-                if (USBHelper.setUnterKalibPnkt(activeUnitEnum, Pressure))
+                if (USBHelper.setUnterKalibPnkt(activeUnit, Pressure))
                 {
                     nmrcUpDnUKSDB.Enabled = false;
                     pBUKSDB.Visible = true;
@@ -155,14 +155,14 @@ namespace DB1000Config_Beta001
                     nmrcUpDnOKSDB.Visible = true;
                     nmrcUpDnOKSDB.Value = (decimal)iNennDruck / 100 * 80;
                     processStepSDB = 3;
-                    populateLB(activeUnitEnum, processStepSDB);
+                    populateLB(activeUnit, processStepSDB);
                     nmrcUpDnOKSDB.Focus();
                 }
                 else
                 {
                     pBUKFehlerSDB.Visible = true;
                     processStepSDB = 4;
-                    populateLB(activeUnitEnum, processStepSDB);
+                    populateLB(activeUnit, processStepSDB);
                     Thread.Sleep(1500);
                     resetForm(mActiveUnit);
                 }
@@ -171,17 +171,17 @@ namespace DB1000Config_Beta001
 
         
 
-        private void resetForm(activeUnitEnum activeUnitEnum)
+        private void resetForm(activeUnitEnum activeUnit)
         {
-            setUnvisible(activeUnitEnum);
+            setUnvisible(activeUnit);
             enableControls();
-            if (activeUnitEnum == activeUnitEnum.DB)
+            if (activeUnit == activeUnitEnum.DB)
             {
                 btnKalibDB.Enabled  = true;
                 btnKalibDB.Focus();
                 processStepDB       = 0;
             }
-            if (activeUnitEnum == activeUnitEnum.SDB)
+            if (activeUnit == activeUnitEnum.SDB)
             {
                 btnKalibSDB.Enabled = true;
                 btnKalibSDB.Focus();
@@ -189,29 +189,29 @@ namespace DB1000Config_Beta001
             }
         }
 
-        private void setOberKalibPnkt(object sender, activeUnitEnum activeUnitEnum)
+        private void setOberKalibPnkt(object sender, activeUnitEnum activeUnit)
         {
             int Pressure = 0;
-            if (activeUnitEnum == activeUnitEnum.DB)
+            if (activeUnit == activeUnitEnum.DB)
             {
                 Pressure = (int)(nmrcUpDnOKDB.Value * 10);
-                if (USBHelper.setOberKalibPnkt(activeUnitEnum, Pressure))
+                if (USBHelper.setOberKalibPnkt(activeUnit, Pressure))
                 {
                     nmrcUpDnOKDB.Enabled    = false;
                     pBOKDB.Visible          = true;
                     lblOKDB.Visible         = true;
                     tBDB.Visible            = true;
                     processStepDB           = 5;
-                    populateLB(activeUnitEnum, processStepDB);
+                    populateLB(activeUnit, processStepDB);
                     btnEndDB.Visible        = true;
                     btnEndDB.Focus();
-                    if (!refreshTextBox(activeUnitEnum, 0)) return;
+                    if (!refreshTextBox(activeUnit, 0)) return;
                 }
                 else
                 {
                     pBOKFehlerDB.Visible    = true;
                     processStepDB           = 6;
-                    populateLB(activeUnitEnum, processStepDB);
+                    populateLB(activeUnit, processStepDB);
                     Thread.Sleep(1500);
                     resetForm(mActiveUnit);
                 }
@@ -219,35 +219,35 @@ namespace DB1000Config_Beta001
             else
             {
                 Pressure = (int)(nmrcUpDnOKSDB.Value * 10);
-                if (USBHelper.setOberKalibPnkt(activeUnitEnum, Pressure))
+                if (USBHelper.setOberKalibPnkt(activeUnit, Pressure))
                 {
                     nmrcUpDnOKSDB.Enabled   = false;
                     pBOKSDB.Visible         = true;
                     lblOKSDB.Visible        = true;
                     tBSDB.Visible           = true;
                     processStepSDB          = 5;
-                    populateLB(activeUnitEnum, processStepSDB);
+                    populateLB(activeUnit, processStepSDB);
                     btnEndSDB.Visible       = true;
                     btnEndSDB.Focus();
-                    if (!refreshTextBox(activeUnitEnum, 0)) return;
+                    if (!refreshTextBox(activeUnit, 0)) return;
                 }
                 else
                 {
                     pBOKFehlerSDB.Visible   = true;
                     processStepSDB          = 6;
-                    populateLB(activeUnitEnum, processStepSDB);
+                    populateLB(activeUnit, processStepSDB);
                     Thread.Sleep(1500);
                     resetForm(mActiveUnit);
                 }
             }
         }
 
-        private bool refreshTextBox(activeUnitEnum activeUnitEnum, int counter)
+        private bool refreshTextBox(activeUnitEnum activeUnit, int counter)
         {
             bool    res = false;
-            double  X   = 0;
-            string  Y;
-            if (activeUnitEnum == activeUnitEnum.DB)
+            double  druck = 0;
+            string  druckText;
+            if (activeUnit == activeUnitEnum.DB)
             {
                 if (counter == 0)
                 {
@@ -262,16 +262,16 @@ namespace DB1000Config_Beta001
                     {
                         timer1.Start();
                         backgroundWorker1.RunWorkerAsync();
-                        X = USBHelper.MomentanDruck;
-                        Y = string.Format("{0:0.0}", (Math.Truncate(X * 10) / 10));
-                        tBDB.Text = Y + " bar";
+                        druck = USBHelper.MomentanDruck;
+                        druckText = string.Format("{0:0.0}", (Math.Truncate(druck * 10) / 10));
+                        tBDB.Text = druckText + " bar";
                         res = true;
                     }
                 }
                 else
                 {
-                    Y = string.Format("{0:0.0}", (Math.Truncate(momentanDruck * 10) / 10));
-                    tBDB.Text = Y + " bar";
+                    druckText = string.Format("{0:0.0}", (Math.Truncate(momentanDruck * 10) / 10));
+                    tBDB.Text = druckText + " bar";
                     res = true;
                     tBDB.Update();
                 }
@@ -291,16 +291,16 @@ namespace DB1000Config_Beta001
                     {
                         timer1.Start();
                         backgroundWorker1.RunWorkerAsync();
-                        X = USBHelper.MomentanDruck;
-                        Y = string.Format("{0:0.0}", (Math.Truncate(X * 10) / 10));
-                        tBSDB.Text = Y + " bar";
+                        druck = USBHelper.MomentanDruck;
+                        druckText = string.Format("{0:0.0}", (Math.Truncate(druck * 10) / 10));
+                        tBSDB.Text = druckText + " bar";
                         res = true;
                     }
                 }
                 else
                 {
-                    Y = string.Format("{0:0.0}", (Math.Truncate(momentanDruck * 10) / 10));
-                    tBSDB.Text = Y + " bar";
+                    druckText = string.Format("{0:0.0}", (Math.Truncate(momentanDruck * 10) / 10));
+                    tBSDB.Text = druckText + " bar";
                     res = true;
                     tBSDB.Update();
                 }
@@ -309,16 +309,16 @@ namespace DB1000Config_Beta001
            return res;
         }
 
-        private bool endKalib(activeUnitEnum activeUnitEnum)
+        private bool endKalib(activeUnitEnum activeUnit)
         {
             bool res = false;
             Cursor.Current = Cursors.WaitCursor;
             timer1.Stop();
             backgroundWorker1.CancelAsync();
-            populateLB(activeUnitEnum, 7);
+            populateLB(activeUnit, 7);
             Thread.Sleep(1500);
             Cursor.Current = Cursors.Default;
-            if (activeUnitEnum == activeUnitEnum.DB)
+            if (activeUnit == activeUnitEnum.DB)
             {
                 if (USBHelper.endKalib(mActiveUnit))
                 {
@@ -326,21 +326,21 @@ namespace DB1000Config_Beta001
                     res                 = true;
                     btnKalibDB.Enabled  = true;
                     processStepDB       = 8;
-                    populateLB(activeUnitEnum, processStepDB);
+                    populateLB(activeUnit, processStepDB);
                     processStepDB = 0;
                 }
                 else
                 {
                     pBEndFehlerDB.Visible   = true;
                     processStepDB           = 9;
-                    populateLB(activeUnitEnum, processStepDB);
+                    populateLB(activeUnit, processStepDB);
                     Thread.Sleep(1500);
                     resetForm(mActiveUnit);
                 }
                 btnEndDB.Enabled    = false;
                 btnKalibDB.Focus();
             }
-            if (activeUnitEnum == activeUnitEnum.SDB)
+            if (activeUnit == activeUnitEnum.SDB)
             {
                 if (USBHelper.endKalib(mActiveUnit))
                 {
@@ -348,14 +348,14 @@ namespace DB1000Config_Beta001
                     res                 = true;
                     btnKalibSDB.Enabled = true;
                     processStepSDB      = 8;
-                    populateLB(activeUnitEnum, processStepSDB);
+                    populateLB(activeUnit, processStepSDB);
                     processStepSDB = 0;
                 }
                 else
                 {
                     pBEndFehlerSDB.Visible  = true;
                     processStepSDB          = 9;
-                    populateLB(activeUnitEnum, processStepSDB);
+                    populateLB(activeUnit, processStepSDB);
                     Thread.Sleep(1500);
                     resetForm(mActiveUnit);
                 }
@@ -365,7 +365,7 @@ namespace DB1000Config_Beta001
             return res;
         }
 
-        private void timer2_Tick(object sender, EventArgs e)
+        private void timer1_Tick(object sender, EventArgs e)
         {
             refreshTextBox(mActiveUnit, 1);
             
@@ -418,71 +418,71 @@ namespace DB1000Config_Beta001
 
         }
 
-        private void populateLB(activeUnitEnum mActiveUnit, int processStepDB)
+        private void populateLB(activeUnitEnum activeUnit, int processStep)
         {
-            string UnitString       = (mActiveUnit == activeUnitEnum.DB) ? "DB" : "SDB";
-            string UKString         = (mActiveUnit == activeUnitEnum.DB) ? nmrcUpDnUKDB.Value.ToString() : nmrcUpDnUKSDB.Value.ToString();
-            string OKString         = (mActiveUnit == activeUnitEnum.DB) ? nmrcUpDnOKDB.Value.ToString() : nmrcUpDnOKSDB.Value.ToString();
-            string part1            = "[I]- ";
-            string part2            = "";
+            string UnitString       = (activeUnit == activeUnitEnum.DB) ? "DB" : "SDB";
+            string UKString         = (activeUnit == activeUnitEnum.DB) ? nmrcUpDnUKDB.Value.ToString() : nmrcUpDnUKSDB.Value.ToString();
+            string OKString         = (activeUnit == activeUnitEnum.DB) ? nmrcUpDnOKDB.Value.ToString() : nmrcUpDnOKSDB.Value.ToString();
+            string infoPrefix       = "[I]- ";
+            string zeile            = "";
             string space            = " ";
-            string part4_UKString   = "unterer Kalibrierpunkt";
-            string part4_OKString   = "oberer Kalibrierpunkt";
+            string unterKalibString = "unterer Kalibrierpunkt";
+            string oberKalibString  = "oberer Kalibrierpunkt";
             string bar              = "bar";
-            string fehler_UKString  = "gestartet";
-            string fehler_OKString  = "...OK";
-            string fehler_okString  = "...Fehler";
+            string gestartetString  = "gestartet";
+            string okString         = "...OK";
+            string fehlerString     = "...Fehler";
             string pfeil            = "->";
-            string abbruch          = "anhalten";
-            string neustart         = "beendet";
+            string anhaltenString   = "anhalten";
+            string beendetString    = "beendet";
             string kal              = "Kalibreierung";
-            string htmlLineBreak    = Environment.NewLine+"Widerholung des Kalibriervorgangns notwendig";
+            string wiederholString  = Environment.NewLine+"Widerholung des Kalibriervorgangns notwendig";
             string lotMessage       = "Lötbrücke ist nicht geschlossen...";
 
-            switch (processStepDB)
+            switch (processStep)
             {
                 case 1:
-                part2   = part1 + UnitString + space + kal + space + fehler_UKString; 
+                zeile   = infoPrefix + UnitString + space + kal + space + gestartetString; 
                 break;
 
                 case 2:
-                    part2 = part1 + UnitString + space + kal + space + fehler_UKString + fehler_okString + htmlLineBreak;
+                    zeile = infoPrefix + UnitString + space + kal + space + gestartetString + fehlerString + wiederholString;
                 break;
 
                 case 3:
-                    part2 = UnitString + space + part4_UKString + space + pfeil + space + UKString + space + bar + fehler_OKString;
+                    zeile = UnitString + space + unterKalibString + space + pfeil + space + UKString + space + bar + okString;
                 break;
 
                 case 4:
-                    part2 = UnitString + space + part4_UKString + space + pfeil + space + UKString + space + bar + fehler_okString + htmlLineBreak;
+                    zeile = UnitString + space + unterKalibString + space + pfeil + space + UKString + space + bar + fehlerString + wiederholString;
                 break;
 
                 case 5:
-                    part2 = UnitString + space + part4_OKString + space +pfeil + space + OKString + space + bar + fehler_OKString;
+                    zeile = UnitString + space + oberKalibString + space +pfeil + space + OKString + space + bar + okString;
                 break;
 
                 case 6:
-                    part2 = UnitString + space + part4_OKString + space +pfeil + space + OKString + space + bar + fehler_okString + htmlLineBreak;
+                    zeile = UnitString + space + oberKalibString + space +pfeil + space + OKString + space + bar + fehlerString + wiederholString;
                 break;
 
                 case 7:
-                    part2 = part1 + kal + space + abbruch;
+                    zeile = infoPrefix + kal + space + anhaltenString;
                 break;
 
                 case 8:
-                    part2 = part1 + kal + space + neustart;
+                    zeile = infoPrefix + kal + space + beendetString;
                 break;
 
                 case 9:
-                    part2 = part1 + kal + space + neustart + space+ fehler_okString + htmlLineBreak;
+                    zeile = infoPrefix + kal + space + beendetString + space+ fehlerString + wiederholString;
                 break;
 
                 case 0:
-                    part2 = part1 + UnitString + space + lotMessage + Environment.NewLine+"Schließen Sie die Lötbrücke, und wiederholen Sie den Vorgang";
+                    zeile = infoPrefix + UnitString + space + lotMessage + Environment.NewLine+"Schließen Sie die Lötbrücke, und wiederholen Sie den Vorgang";
                 break;
             }
-            if (tBoxInfo.Text.Length == 0) tBoxInfo.AppendText(part2);
-            else                           tBoxInfo.AppendText(Environment.NewLine + part2);
+            if (tBoxInfo.Text.Length == 0) tBoxInfo.AppendText(zeile);
+            else                           tBoxInfo.AppendText(Environment.NewLine + zeile);
             
         }
 

@@ -111,11 +111,11 @@ namespace DB1000Config_Beta001
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
 
-        private bool showSchaltVerz(activeUnitEnum activeUnitEnum)                                     //Zeigt die Schaltverzögerungzeiten DB und SDB an
+        private bool showSchaltVerz(activeUnitEnum activeUnit)                                     //Zeigt die Schaltverzögerungzeiten DB und SDB an
         {
             bool result = false;
 
-            if (USBHelper.getSchaltVerz(activeUnitEnum))
+            if (USBHelper.getSchaltVerz(activeUnit))
             {
                 int bitValueDB = 0;
                 int bitValueSDB = 0;
@@ -123,7 +123,7 @@ namespace DB1000Config_Beta001
                 bitValueDB = USBHelper.SchaltVerzDB;
                 bitValueSDB = USBHelper.SchaltVerzSDB;
 
-                if (activeUnitEnum == activeUnitEnum.DB)
+                if (activeUnit == activeUnitEnum.DB)
                 {
                     if ((decimal)bitValueDB / 200 < nUDDB.Maximum) nUDDB.Value = (decimal)bitValueDB / 200;
                     else nUDDB.Value = nUDDB.Maximum;

@@ -137,25 +137,25 @@ namespace DB1000Config_Beta001
         }
 
         // Zeige die aktuelle Schaltschwelle an
-        private Boolean showSchaltSchwelle(activeUnitEnum activeUnitEnum)
+        private Boolean showSchaltSchwelle(activeUnitEnum activeUnit)
         {
             Boolean bReturn = false;
             int SchaltSchwDB = 0, SchaltSchwSDB = 0;
 
             // Lese die Aktuell vorhandene Schaltschwelle aus
-            if (USBHelper.getSchaltSchwelle(activeUnitEnum))
+            if (USBHelper.getSchaltSchwelle(activeUnit))
             {
                 SchaltSchwDB = USBHelper.SchaltSchwDB;
                 SchaltSchwSDB = USBHelper.SchaltSchwSDB;
 
                 // setze die Trackbar- Values. übergebe die Schaltschwelle der jeweiligen einheit! 
-                if (activeUnitEnum == DB1000Config_Beta001.activeUnitEnum.DB)
+                if (activeUnit == activeUnitEnum.DB)
                 {
-                    setTbValues(DB1000Config_Beta001.activeUnitEnum.DB, SchaltSchwDB);
+                    setTbValues(activeUnitEnum.DB, SchaltSchwDB);
                 }
                 else
                 {
-                    setTbValues(DB1000Config_Beta001.activeUnitEnum.SDB, SchaltSchwSDB);
+                    setTbValues(activeUnitEnum.SDB, SchaltSchwSDB);
                 }
 
                 bReturn = true;
@@ -167,10 +167,10 @@ namespace DB1000Config_Beta001
 
         // Setzen der Trackbarvalues, wird Schaltschwelle in bar überschreitet/unterschreitet
         // wird das Maximum, Minimum gesetzt
-        private void setTbValues(activeUnitEnum activeUnitEnum, int SchaltSchwelle)
+        private void setTbValues(activeUnitEnum activeUnit, int SchaltSchwelle)
         {
             // Wertet die Unit aus
-            if (activeUnitEnum == DB1000Config_Beta001.activeUnitEnum.DB)
+            if (activeUnit == activeUnitEnum.DB)
             {
                 //Wegen Genauigkeit des double SchaltSchwelle / 10d
                 if (SchaltSchwelle <= tbDB.Maximum && SchaltSchwelle >= tbDB.Minimum)
@@ -196,80 +196,80 @@ namespace DB1000Config_Beta001
 
             }//end else
 
-            setLbl(activeUnitEnum, SchaltSchwelle);
+            setLbl(activeUnit, SchaltSchwelle);
 
         }//end setTbValues
 
 
         // Setzen der richtigen Label, mit setLbl prozentual u. 100% Druck
-        private void setLbl(activeUnitEnum activeUnitEnum, int SchaltSchwelle)
+        private void setLbl(activeUnitEnum activeUnit, int SchaltSchwelle)
         {
             // SchaltSchwelle kommt als int in bar/10 
             double SchaltSchwInBar = SchaltSchwelle / 10d;
-            double SchaltSchwInPozent = (SchaltSchwInBar * 100) / DB1000ConfigMain.iNennDruck;
+            double SchaltSchwInProzent = (SchaltSchwInBar * 100) / DB1000ConfigMain.iNennDruck;
 
             // Falls SchaltSchwInBar > als der Nenndruck
             if (SchaltSchwInBar > DB1000ConfigMain.iNennDruck)
             {
                 SchaltSchwInBar = DB1000ConfigMain.iNennDruck;
-                SchaltSchwInPozent = 100;
+                SchaltSchwInProzent = 100;
             }
             else if (SchaltSchwInBar < 0)
             {
                 SchaltSchwInBar = 0;
-                SchaltSchwInPozent = 0;
+                SchaltSchwInProzent = 0;
             }
 
             // Runden auf eine Stellen
-            SchaltSchwInPozent = System.Math.Round(SchaltSchwInPozent, 1, MidpointRounding.AwayFromZero);
+            SchaltSchwInProzent = System.Math.Round(SchaltSchwInProzent, 1, MidpointRounding.AwayFromZero);
             SchaltSchwInBar = System.Math.Round(SchaltSchwInBar, 1, MidpointRounding.AwayFromZero);
 
             if (steigenderDruck)
             {
-                if (activeUnitEnum == DB1000Config_Beta001.activeUnitEnum.DB)
+                if (activeUnit == activeUnitEnum.DB)
                 {
-                    lblDB.Text = String.Format("{0:f1}", SchaltSchwInPozent) + " % ( " + String.Format("{0:f1}", SchaltSchwInBar) + " bar ) ";
+                    lblDB.Text = String.Format("{0:f1}", SchaltSchwInProzent) + " % ( " + String.Format("{0:f1}", SchaltSchwInBar) + " bar ) ";
 
                     chart1.Series["DBSeries"].Points.Clear();
                     chart1.Series["DBSeries"].Points.AddXY(0, 0.89);
-                    chart1.Series["DBSeries"].Points.AddXY(SchaltSchwInPozent, 0.89);
-                    chart1.Series["DBSeries"].Points.AddXY(SchaltSchwInPozent, 0.09);
+                    chart1.Series["DBSeries"].Points.AddXY(SchaltSchwInProzent, 0.89);
+                    chart1.Series["DBSeries"].Points.AddXY(SchaltSchwInProzent, 0.09);
                     chart1.Series["DBSeries"].Points.AddXY(chart1.ChartAreas[0].AxisX.Maximum, 0.09);
 
                 }
                 else
                 {
-                    lblSDB.Text = String.Format("{0:f1}", SchaltSchwInPozent) + " % ( " + String.Format("{0:f1}", SchaltSchwInBar) + " bar ) ";
+                    lblSDB.Text = String.Format("{0:f1}", SchaltSchwInProzent) + " % ( " + String.Format("{0:f1}", SchaltSchwInBar) + " bar ) ";
 
                     chart1.Series["SDBSeries"].Points.Clear();
                     chart1.Series["SDBSeries"].Points.AddXY(0, 0.9);
-                    chart1.Series["SDBSeries"].Points.AddXY(SchaltSchwInPozent, 0.9);
-                    chart1.Series["SDBSeries"].Points.AddXY(SchaltSchwInPozent, 0.1);
+                    chart1.Series["SDBSeries"].Points.AddXY(SchaltSchwInProzent, 0.9);
+                    chart1.Series["SDBSeries"].Points.AddXY(SchaltSchwInProzent, 0.1);
                     chart1.Series["SDBSeries"].Points.AddXY(chart1.ChartAreas[0].AxisX.Maximum, 0.1);
                 }
             }
             else
             {
 
-                if (activeUnitEnum == DB1000Config_Beta001.activeUnitEnum.DB)
+                if (activeUnit == activeUnitEnum.DB)
                 {
-                    lblDB.Text = String.Format("{0:f1}", SchaltSchwInPozent) + " % ( " + String.Format("{0:f1}", SchaltSchwInBar) + " bar ) ";
+                    lblDB.Text = String.Format("{0:f1}", SchaltSchwInProzent) + " % ( " + String.Format("{0:f1}", SchaltSchwInBar) + " bar ) ";
 
                     chart1.Series["DBSeries"].Points.Clear();
                     chart1.Series["DBSeries"].Points.AddXY(chart1.ChartAreas[0].AxisX.Maximum, 0.9);
-                    chart1.Series["DBSeries"].Points.AddXY(SchaltSchwInPozent, 0.9);
-                    chart1.Series["DBSeries"].Points.AddXY(SchaltSchwInPozent, 0.1);
+                    chart1.Series["DBSeries"].Points.AddXY(SchaltSchwInProzent, 0.9);
+                    chart1.Series["DBSeries"].Points.AddXY(SchaltSchwInProzent, 0.1);
                     chart1.Series["DBSeries"].Points.AddXY(0, 0.1);
 
                 }
                 else
                 {
-                    lblSDB.Text = String.Format("{0:f1}", SchaltSchwInPozent) + " % ( " + String.Format("{0:f1}", SchaltSchwInBar) + " bar ) ";
+                    lblSDB.Text = String.Format("{0:f1}", SchaltSchwInProzent) + " % ( " + String.Format("{0:f1}", SchaltSchwInBar) + " bar ) ";
 
                     chart1.Series["SDBSeries"].Points.Clear();
                     chart1.Series["SDBSeries"].Points.AddXY(chart1.ChartAreas[0].AxisX.Maximum, 0.89);
-                    chart1.Series["SDBSeries"].Points.AddXY(SchaltSchwInPozent, 0.89);
-                    chart1.Series["SDBSeries"].Points.AddXY(SchaltSchwInPozent, 0.09);
+                    chart1.Series["SDBSeries"].Points.AddXY(SchaltSchwInProzent, 0.89);
+                    chart1.Series["SDBSeries"].Points.AddXY(SchaltSchwInProzent, 0.09);
                     chart1.Series["SDBSeries"].Points.AddXY(0, 0.09);
                 }
             }
@@ -407,7 +407,7 @@ namespace DB1000Config_Beta001
 
         private void btnWrite_Click(object sender, EventArgs e)
         {
-            FormUser FormUser;
+            FormUser formUser;
             DB1000Config_Beta001.WinFormen.FormConfirm confirm;
             int valueDB, valueSDB;
             double valueDBbar, valueSDBbar;
@@ -424,8 +424,8 @@ namespace DB1000Config_Beta001
                     {
 
                         // kein active User also frag ihn nach passwort // 5.4 Berechtigungsnachweis
-                        FormUser = new FormUser(res_man.GetString("FrmUserNameBlckFnkt", cul), 2, i + 1, res_man, cul);
-                        FormUser.ShowDialog();
+                        formUser = new FormUser(res_man.GetString("FrmUserNameBlckFnkt", cul), 2, i + 1, res_man, cul);
+                        formUser.ShowDialog();
                         // falsch Passwort schreibe ein LOgEntry
                         if (FormUser.TryAgain)
                         {

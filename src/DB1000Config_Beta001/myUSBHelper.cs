@@ -48,7 +48,7 @@ namespace DB1000Config_Beta001
         byte[] debugSendBytes = new byte[12];
         byte[] readBytes = new byte[12];
         uint ftdiDeviceCount = 0;
-        string[] sHauptInfot = new string[12];
+        string[] sHauptInfo = new string[12];
         string[] sDruckMax = new string[12];
         int mSchaltVerzDB = 0;
         int mSchaltVerzSDB = 0;
@@ -163,15 +163,15 @@ namespace DB1000Config_Beta001
             get { return mKalibReplySDB; }
             set { mKalibReplySDB = value; }
         }
-        private void setSHAuptInfo(string[] s)
+        private void setSHauptInfo(string[] s)
         {
-            sHauptInfot = s;
+            sHauptInfo = s;
         }
 
         internal string[] getSHauptInfo()
         {
 
-            return sHauptInfot;
+            return sHauptInfo;
         }
 
         private void setSDruckMax(string[] s)
@@ -438,7 +438,7 @@ namespace DB1000Config_Beta001
 
                     rString = listString.ToArray();
 
-                    setSHAuptInfo(rString);
+                    setSHauptInfo(rString);
                     isOK = true;
 
 
@@ -474,7 +474,7 @@ namespace DB1000Config_Beta001
 
                     rString = listString.ToArray();
 
-                    setSHAuptInfo(rString);
+                    setSHauptInfo(rString);
                     isOK = true;
 
 
@@ -515,14 +515,14 @@ namespace DB1000Config_Beta001
                     rString = listString.ToArray();
 
                     setSDruckMax(rString);
-                    if (aUnit == activeUnitEnum.SDB) swapAcitveUnit();
+                    if (aUnit == activeUnitEnum.SDB) swapActiveUnit();
                     isOK = true;
                 }
             }
             else //wenn DB DMIG ReS wenn SB   DMSB ReS herzustellen
             {
 
-                swapAcitveUnit();
+                swapActiveUnit();
                 writeToUsb(mKommandos.m);
                 byte[] readBytes = new byte[12];
                 if (readFromUsbBool(mKommandos.m))
@@ -547,7 +547,7 @@ namespace DB1000Config_Beta001
                     rString = listString.ToArray();
 
                     setSDruckMax(rString);
-                    if (aUnit == activeUnitEnum.DB) swapAcitveUnit();
+                    if (aUnit == activeUnitEnum.DB) swapActiveUnit();
                     isOK = true;
                 }
             }
@@ -572,19 +572,19 @@ namespace DB1000Config_Beta001
                     readBytes = getReadBytes;
                     
                     isOK = true;
-                    if (aUnit == activeUnitEnum.SDB) swapAcitveUnit();
+                    if (aUnit == activeUnitEnum.SDB) swapActiveUnit();
                 }
             }
             else
             {
-                swapAcitveUnit();
+                swapActiveUnit();
                 writeToUsb(mKommandos.n);
                 byte[] readBytes = new byte[12];
                 if (readFromUsbBool(mKommandos.n))
                 {
                     readBytes = getReadBytes;
                     isOK = true;
-                    if (aUnit == activeUnitEnum.DB) swapAcitveUnit();
+                    if (aUnit == activeUnitEnum.DB) swapActiveUnit();
                 }
             }
             return isOK;
@@ -634,13 +634,13 @@ namespace DB1000Config_Beta001
                         readBytes = getReadBytes;
                         isOK = true;
 
-                        if (aUnit == activeUnitEnum.SDB) swapAcitveUnit();
+                        if (aUnit == activeUnitEnum.SDB) swapActiveUnit();
                     }
                 }
             }
             else
             {
-                swapAcitveUnit();
+                swapActiveUnit();
                 activeUnitEnum aUnit2 = getActiveUnit();
                 
                 
@@ -654,7 +654,7 @@ namespace DB1000Config_Beta001
                         isOK = true;
                         
 
-                        if (aUnit == activeUnitEnum.DB) swapAcitveUnit();
+                        if (aUnit == activeUnitEnum.DB) swapActiveUnit();
                     }
                 
             }
@@ -688,7 +688,7 @@ namespace DB1000Config_Beta001
                         readBytes = getReadBytes;
                         value = readBytes[0] * 256 + readBytes[1];
                         isOK = true;
-                        if (aUnit == activeUnitEnum.SDB) swapAcitveUnit();
+                        if (aUnit == activeUnitEnum.SDB) swapActiveUnit();
                         //sonst noch setzten DB oder SDB Value
                         if (activeUnit == activeUnitEnum.DB) SchaltVerzDB = value;
                         else SchaltVerzSDB = value;
@@ -698,7 +698,7 @@ namespace DB1000Config_Beta001
             }
             else
             {
-                swapAcitveUnit();
+                swapActiveUnit();
                 activeUnitEnum aUnit2 = getActiveUnit();
                 //bei änderung hier auch bei getSchaltSchwelle ändern
                 {
@@ -712,7 +712,7 @@ namespace DB1000Config_Beta001
                         value = readBytes[0] * 256 + readBytes[1];
                         isOK = true;
 
-                        if (aUnit == activeUnitEnum.DB) swapAcitveUnit();
+                        if (aUnit == activeUnitEnum.DB) swapActiveUnit();
                         if (aUnit2 == activeUnitEnum.DB) SchaltVerzDB = value;
                         else SchaltVerzSDB = value;
 
@@ -739,13 +739,13 @@ namespace DB1000Config_Beta001
                     readBytes = getReadBytes;
                     isOK = true;
 
-                    if (aUnit == activeUnitEnum.SDB) swapAcitveUnit();
+                    if (aUnit == activeUnitEnum.SDB) swapActiveUnit();
                     
                 }
             }
             else
             {
-                swapAcitveUnit();
+                swapActiveUnit();
                 activeUnitEnum aUnit2 = getActiveUnit();
                 
                     writeToUsb(mKommandos.d, value);
@@ -756,7 +756,7 @@ namespace DB1000Config_Beta001
                         readBytes = getReadBytes;
                         isOK = true;
 
-                        if (aUnit == activeUnitEnum.DB) swapAcitveUnit();
+                        if (aUnit == activeUnitEnum.DB) swapActiveUnit();
 
                     }
                 
@@ -787,7 +787,7 @@ namespace DB1000Config_Beta001
                 {
                     readBytes = getReadBytes;
                     value = readBytes[0] * 256 + readBytes[1];
-                    if (aUnit == activeUnitEnum.SDB) swapAcitveUnit();
+                    if (aUnit == activeUnitEnum.SDB) swapActiveUnit();
                     isOK = true;
                     if (activeUnit == activeUnitEnum.DB) SchaltSchwDB = value;
                     else SchaltSchwSDB = value;
@@ -796,7 +796,7 @@ namespace DB1000Config_Beta001
             }
             else
             {
-                swapAcitveUnit();
+                swapActiveUnit();
                 activeUnitEnum aUnit2 = getActiveUnit();
 
                 writeToUsb(mKommandos.a);
@@ -807,7 +807,7 @@ namespace DB1000Config_Beta001
                 {
                     readBytes = getReadBytes;
                     value = readBytes[0] * 256 + readBytes[1];
-                    if (aUnit == activeUnitEnum.DB) swapAcitveUnit();
+                    if (aUnit == activeUnitEnum.DB) swapActiveUnit();
                     isOK = true;
                 }
 
@@ -835,13 +835,13 @@ namespace DB1000Config_Beta001
                     readBytes = getReadBytes;
                     isOK = true;
 
-                    if (aUnit == activeUnitEnum.SDB) swapAcitveUnit();
+                    if (aUnit == activeUnitEnum.SDB) swapActiveUnit();
                     
                 }
             }
             else
             {
-                swapAcitveUnit();
+                swapActiveUnit();
                 activeUnitEnum aUnit2 = getActiveUnit();
 
                 writeToUsb(mKommandos.b, value);
@@ -853,7 +853,7 @@ namespace DB1000Config_Beta001
                     readBytes = getReadBytes;
                     isOK = true;
 
-                    if (aUnit == activeUnitEnum.DB) swapAcitveUnit();
+                    if (aUnit == activeUnitEnum.DB) swapActiveUnit();
 
                 }
             }
@@ -879,13 +879,13 @@ namespace DB1000Config_Beta001
 
                         KalibReplyDB = readBytes[0];
                         isOK = true;
-                        if (aUnit == activeUnitEnum.SDB) swapAcitveUnit();
+                        if (aUnit == activeUnitEnum.SDB) swapActiveUnit();
                     }
                 }
             }
             else
             {
-                swapAcitveUnit();
+                swapActiveUnit();
                 activeUnitEnum aUnit2 = getActiveUnit();
                 if (aUnit2 == activeUnitEnum.DB)
                 {
@@ -914,13 +914,13 @@ namespace DB1000Config_Beta001
         /// <summary>
         /// Setzten des Unterkalibrierpunktes
         /// </summary>
-        /// <param name="activUnit"></param>
+        /// <param name="activeUnit"></param>
         /// <param name="unterKalibValue"></param>
         /// <returns></returns>
-        internal bool setUnterKalibPnkt(activeUnitEnum activUnit, int unterKalibValue)
+        internal bool setUnterKalibPnkt(activeUnitEnum activeUnit, int unterKalibValue)
         {
             bool isOK = false;
-                if (activUnit == activeUnitEnum.DB)
+                if (activeUnit == activeUnitEnum.DB)
                 {
                     writeToUsb(mKommandos.k1, unterKalibValue);
                     Sleep(500);                         // die Zeit bis der DB kalibriert 
@@ -947,11 +947,11 @@ namespace DB1000Config_Beta001
             return isOK;
         }
 
-        internal bool setOberKalibPnkt(activeUnitEnum activeUnitEnum, int oberKalibValue)
+        internal bool setOberKalibPnkt(activeUnitEnum activeUnit, int oberKalibValue)
         {
             bool isOK = false;
 
-            if (activeUnitEnum == activeUnitEnum.DB)
+            if (activeUnit == activeUnitEnum.DB)
                 {
                     writeToUsb(mKommandos.k3, oberKalibValue);
                     Sleep(100);
@@ -984,13 +984,13 @@ namespace DB1000Config_Beta001
         /// <summary>
         /// endet die Kalibrierung
         /// </summary>
-        /// <param name="activeUnitEnum">passende Einheit für den Befehle aussuchen</param>
+        /// <param name="activeUnit">passende Einheit für den Befehle aussuchen</param>
         /// <returns>True bei erflogreichen Befehl</returns>
-        internal bool endKalib(activeUnitEnum activeUnitEnum)
+        internal bool endKalib(activeUnitEnum activeUnit)
         {
             bool isOK = false;
 
-            if (activeUnitEnum == activeUnitEnum.DB)
+            if (activeUnit == activeUnitEnum.DB)
             {
                 writeToUsb(mKommandos.k5); //falls d kurzer neustart
                 Sleep(1000);
@@ -1097,7 +1097,7 @@ namespace DB1000Config_Beta001
         }
 
 
-        private bool swapAcitveUnit()
+        private bool swapActiveUnit()
         {
             bool isOK = false;
             activeUnitEnum actUnit = getActiveUnit(); //activeUnit ermittlen
