@@ -56,7 +56,7 @@ namespace DB1000Config_Beta001
         #region Events
 
         private static TimeSpan span = new TimeSpan(0,0,0);
-        private static TimeSpan span1 = TimeSpan.FromSeconds(1);
+        private static TimeSpan sekunde = TimeSpan.FromSeconds(1);
         private static System.Windows.Forms.Timer timer2 = new System.Windows.Forms.Timer();
         private static int benutzerZeit = 300;
 
@@ -212,12 +212,11 @@ namespace DB1000Config_Beta001
                 {
                     string str_sn = devSn[i];
 
-                    string devList = str_sn;
-                    devList = str_sn.Remove(0, 3);
+                    string devList = str_sn.Remove(0, 3);
                     lBSeriennummern.Items.Add(devList);
                 }
 
-                lblNotify.Text = res_man.GetString("lblNotify_Device", cul); ;
+                lblNotify.Text = res_man.GetString("lblNotify_Device", cul);
                 gBFuncts.Visible = false;
                 deviceProfileTSMI.Enabled = false;
                 lblDeviceInfo.Text = "";
@@ -771,7 +770,7 @@ namespace DB1000Config_Beta001
             errorFlag = true;
         }
 
-        private void clrearError()
+        private void clearError()
         {
             errorFlag = false;
         }
@@ -783,9 +782,7 @@ namespace DB1000Config_Beta001
 
         private void handleError()
         {
-            clrearError();
-            StringBuilder devInfo = new StringBuilder();
-            devInfo.AppendLine("DORLETO DB1000/2 \n\n");
+            clearError();
             if (!refreshDeviceList())
             {
                 FormError frmErr = new FormError(res_man.GetString("FrmErrEndOfProg",cul),res_man,cul);
@@ -813,7 +810,7 @@ namespace DB1000Config_Beta001
 
         private void timer2_Tick(object sender, EventArgs e)
         {
-            span = span.Subtract(span1);
+            span = span.Subtract(sekunde);
             if (span != TimeSpan.Zero) OnTimeSpanChanged(res_man.GetString("tSS_User_TimerValid", cul) + span.ToString("mm\\:ss"));
             if (span == TimeSpan.Zero) OnTimeSpanChanged(res_man.GetString("tSS_User", cul));
         }

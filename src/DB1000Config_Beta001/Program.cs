@@ -24,7 +24,7 @@ namespace DB1000Config_Beta001
 
             if (dllName.EndsWith("_resources")) return null;
 
-            ResourceManager RM = new ResourceManager(nameof(DB1000Config_Beta001) + ".Properties.Resources", Assembly.GetExecutingAssembly());
+            ResourceManager RM = new ResourceManager("DB1000Config_Beta001.Properties.Resources", Assembly.GetExecutingAssembly());
 
             byte[] bytes = (byte[])RM.GetObject(dllName);
             if (bytes == null) return null;
