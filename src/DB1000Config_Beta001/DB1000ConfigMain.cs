@@ -83,7 +83,7 @@ namespace DB1000Config_Beta001
         #endregion
 
         #region main form events
-        private void DB1000Config_Load(object sender, EventArgs e)
+        private void DB1000ConfigMain_Load(object sender, EventArgs e)
         {
             this.initForm();
             this.checkFTDI_Driver();
@@ -1198,7 +1198,7 @@ namespace DB1000Config_Beta001
             this.Name = "DB1000ConfigMain";
             this.Text = "DB1000 soft - Sicherheits- Druckbegrenzer DORLETO DB 1000/2 Parametrierung";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.DB1000ConfigMain_FormClosing);
-            this.Load += new System.EventHandler(this.DB1000Config_Load);
+            this.Load += new System.EventHandler(this.DB1000ConfigMain_Load);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.gBFuncts.ResumeLayout(false);
