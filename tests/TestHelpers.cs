@@ -69,7 +69,6 @@ namespace DB1000Config.Tests
         private static readonly List<KeyValuePair<Func<Form>, Action<Form>>> answers = new List<KeyValuePair<Func<Form>, Action<Form>>>();
         private static readonly HashSet<Form> answered = new HashSet<Form>();
         private static readonly Timer timer = createTimer();
-        private static System.Threading.Thread timerThread;             // ein Timer tickt unter Mono nur im Thread, der ihn gestartet hat
 
         private static Timer createTimer()
         {
@@ -92,8 +91,7 @@ namespace DB1000Config.Tests
         private static void enqueue(Func<Form> find, Action<Form> act)
         {
             answers.Add(new KeyValuePair<Func<Form>, Action<Form>>(find, act));
-            if (timerThread != System.Threading.Thread.CurrentThread) timer.Stop();
-            timerThread = System.Threading.Thread.CurrentThread;
+            timer.Stop();                   // neu starten: ein Timer tickt unter Mono nur im Thread, der ihn gestartet hat
             timer.Start();
         }
 
