@@ -95,6 +95,37 @@ namespace DB1000Config.Tests
         }
 
         [Fact]
+        public void SchaltVerzNeinReadsAgainAndClosedFormGetsNoSessionStatus()
+        {
+            FormSchaltVerz form = null;
+            decimal shown = 0;
+            Dialogs.InForm<FormSchaltVerz>(f =>
+            {
+                form = f;
+                Dialogs.Field<NumericUpDown>(f, "nUDDB").Value = 0.5m;
+                Dialogs.Answer<FormConfirm>("btnNo");
+                Dialogs.Call(f, "btnWrite_Click", null, EventArgs.Empty);
+                shown = Dialogs.Field<NumericUpDown>(f, "nUDDB").Value;
+            });
+            Dialogs.Call(main, "btnSchaltVer_Click", null, EventArgs.Empty);
+            DB1000ConfigMain.beginTimer();
+            Assert.Equal(0.3m, shown);
+            Assert.NotEqual(" ", Dialogs.Field<ToolStripStatusLabel>(form, "tSS_User").Text);
+        }
+
+        [Fact]
+        public void FailedReadOfInactiveUnitKeepsStoredSchaltSchwellen()
+        {
+            var h = new myUSBHelper();
+            h.openDevice(0);
+            h.getSchaltSchwelle(activeUnitEnum.DB);
+            h.getSchaltSchwelle(activeUnitEnum.SDB);
+            Environment.SetEnvironmentVariable("FTD2XX_STUB_DEVICES", TestEnvironment.None);     // Gerät abgezogen
+            Assert.False(h.getSchaltSchwelle(activeUnitEnum.SDB));
+            Assert.Equal(new[] { 96, 112 }, new[] { h.SchaltSchwDB, h.SchaltSchwSDB });
+        }
+
+        [Fact]
         public void ProfileSave()
         {
             Dialogs.InForm<FormSchaltVerz>(f => saveProfile(f, "P1"));
@@ -159,17 +190,20 @@ namespace DB1000Config.Tests
             Assert.DoesNotContain("Schaltschwellen geändert", TestEnvironment.LogText);
         }
 
-        [Fact]
-        public void EmptyProfileNameRefused()
+        [Theory]
+        [InlineData("")]
+        [InlineData("../P1")]
+        public void EmptyOrPathProfileNameRefused(string name)
         {
             string text = null;
             Dialogs.InForm<FormProfileName>(p =>
             {
+                Dialogs.Field<TextBox>(p, "tBName").Text = name;
                 Dialogs.AnswerMessageBox(t => text = t);
                 Dialogs.Call(p, "btnOK_Click", null, EventArgs.Empty);
             });
             new FormProfileName(Dialogs.Field<myUSBHelper>(main, "usbHelper"), DB1000ConfigMain.res_man, DB1000ConfigMain.cul).ShowDialog();
-            Assert.Equal("Bitte einen Namen für das Profil eingeben.", text);
+            Assert.Equal("Bitte einen gültigen Namen für das Profil eingeben.", text);
             Assert.False(Directory.Exists(Path.Combine(TestEnvironment.DorletoDir, "Profile")));
         }
     }

@@ -153,9 +153,29 @@ namespace DB1000Config.Tests
             Assert.False(DB1000ConfigMain.ActiveUser);
             Assert.Equal(text("tSS_User"), strip(form));
             Assert.Equal(text("tSS_User"), strip(main));
-            form.Close();                                           // bleibt am statischen Ereignis angemeldet
-            Assert.True(form.IsDisposed);
-            DB1000ConfigMain.beginTimer();                          // Ereignis erreicht die geschlossene Form
+            form.Close();
+            main.stopTimer();
+            main.Close();
+        }
+
+        [Fact]
+        public void ClosedFormsGetNoSessionStatus()
+        {
+            var main = openMain();
+            var usb = Dialogs.Field<myUSBHelper>(main, "usbHelper");
+            ResourceManager res = DB1000ConfigMain.res_man;
+            CultureInfo cul = DB1000ConfigMain.cul;
+            Form[] forms = { new FormSchaltVerz(usb, res, cul), new FormSchaltschwellen(usb, res, cul), new FormDruckMaxima(usb, res, cul),
+                new FormFunkTest(usb, res, cul), new FormLoadProfile(usb, res, cul), new FormProfileName(usb, res, cul) };
+            foreach (Form form in forms)
+            {
+                form.Show();
+                form.Close();
+            }
+            DB1000ConfigMain.ActiveUser = true;
+            DB1000ConfigMain.beginTimer();                          // " " erreicht nur noch das Hauptfenster
+            Assert.Equal(" ", strip(main));
+            Assert.All(forms, f => Assert.NotEqual(" ", strip(f)));
             main.stopTimer();
             main.Close();
         }

@@ -236,6 +236,7 @@ namespace DB1000Config_Beta001
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Druckmaxima";
             this.Load += new System.EventHandler(this.FormDruckMaxima_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormDruckMaxima_FormClosed);
             this.gbDB.ResumeLayout(false);
             this.gbSDB.ResumeLayout(false);
             this.groupBox3.ResumeLayout(false);

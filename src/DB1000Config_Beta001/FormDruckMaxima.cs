@@ -36,6 +36,11 @@ namespace DB1000Config_Beta001
             readMaxima();                                                               //Druckmaxima lesen
         }
 
+        private void FormDruckMaxima_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            DB1000ConfigMain.endTimeSpanEvent -= new DB1000ConfigMain.endTimeSpan(setSSlbl); //Geschlossene Form erhält kein TimerEvent mehr
+        }
+
         /// <summary>
         /// Übersetzung ändern
         /// </summary>
@@ -109,7 +114,7 @@ namespace DB1000Config_Beta001
         /// </summary>
         private void deleteMaximum(activeUnitEnum activeUnit)
         {
-            FormConfirm formConfirm = new FormConfirm(res_man, cul, res_man.GetString("FrmDrckMaxQsTitleDel", cul), String.Format(res_man.GetString("FrmDrckMaxQsDel", cul), activeUnit), this.Name);            //Initialisierung einer neuen Instanz von FormConfirm
+            using FormConfirm formConfirm = new FormConfirm(res_man, cul, res_man.GetString("FrmDrckMaxQsTitleDel", cul), String.Format(res_man.GetString("FrmDrckMaxQsDel", cul), activeUnit), this.Name);            //Initialisierung einer neuen Instanz von FormConfirm
 
             if (formConfirm.ShowDialog() == DialogResult.Yes)
             {
@@ -128,7 +133,7 @@ namespace DB1000Config_Beta001
         {
             if (error)
             {
-                FormError formError = new FormError(res_man, cul);                              //Warnung beim schreiben werden von Logger geschrieben
+                using FormError formError = new FormError(res_man, cul);                              //Warnung beim schreiben werden von Logger geschrieben
                 formError.ShowDialog();
 
                 DB1000ConfigMain configMain = new DB1000ConfigMain();

@@ -203,6 +203,7 @@ namespace DB1000Config_Beta001
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Funktionstest";
             this.Load += new System.EventHandler(this.FormFunkTest_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormFunkTest_FormClosed);
             this.gbDB.ResumeLayout(false);
             this.gbSDB.ResumeLayout(false);
             this.groupBox3.ResumeLayout(false);

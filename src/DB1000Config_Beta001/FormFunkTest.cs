@@ -33,6 +33,11 @@ namespace DB1000Config_Beta001
             tSS_Druck.Text = "pmax: " + DB1000ConfigMain.nennDruck;
         }
 
+        private void FormFunkTest_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            DB1000ConfigMain.endTimeSpanEvent -= new DB1000ConfigMain.endTimeSpan(setSSlbl); //Geschlossene Form erhält kein TimerEvent mehr
+        }
+
         /// <summary>
         /// Übersetzung ändern
         /// </summary>
@@ -82,7 +87,7 @@ namespace DB1000Config_Beta001
         {
             if (error)
             {
-                FormError formError = new FormError(res_man, cul);                              //Warnung beim schreiben werden von Logger geschrieben
+                using FormError formError = new FormError(res_man, cul);                              //Warnung beim schreiben werden von Logger geschrieben
                 formError.ShowDialog();
 
                 DB1000ConfigMain configMain = new DB1000ConfigMain();

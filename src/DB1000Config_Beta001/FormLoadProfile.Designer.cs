@@ -184,6 +184,7 @@ namespace DB1000Config_Beta001
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Geräte-Profile";
             this.Load += new System.EventHandler(this.FormLoadProfile_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormLoadProfile_FormClosed);
             this.gBProfile.ResumeLayout(false);
             this.gBDevice.ResumeLayout(false);
             this.statusStrip1.ResumeLayout(false);

@@ -37,6 +37,11 @@ namespace DB1000Config_Beta001
             tSS_Druck.Text = "pmax: " + DB1000ConfigMain.nennDruck;
         }
 
+        private void FormLoadProfile_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            DB1000ConfigMain.endTimeSpanEvent -= new DB1000ConfigMain.endTimeSpan(setSSlbl); //Geschlossene Form erhält kein TimerEvent mehr
+        }
+
         private void initForm()
         {
             DirectoryInfo dir = Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "DORLETO", "Profile"));
@@ -85,7 +90,7 @@ namespace DB1000Config_Beta001
 
         private void btnWrite_Click(object sender, EventArgs e)                         //Profil in das Gerät schreiben
         {
-            FormConfirm formConfirm = new FormConfirm(res_man, cul, res_man.GetString("FrmLdPrfQsTitle", cul), String.Format(res_man.GetString("FrmLdPrfQsWrite", cul), lBProfile.SelectedItem), this.Name);
+            using FormConfirm formConfirm = new FormConfirm(res_man, cul, res_man.GetString("FrmLdPrfQsTitle", cul), String.Format(res_man.GetString("FrmLdPrfQsWrite", cul), lBProfile.SelectedItem), this.Name);
             if (formConfirm.ShowDialog() != DialogResult.Yes) return;
 
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
@@ -117,7 +122,7 @@ namespace DB1000Config_Beta001
         {
             if (error)
             {
-                FormError formError = new FormError(res_man, cul);                      //Warnung wird vom Logger geschrieben
+                using FormError formError = new FormError(res_man, cul);                      //Warnung wird vom Logger geschrieben
                 formError.ShowDialog();
 
                 DB1000ConfigMain configMain = new DB1000ConfigMain();

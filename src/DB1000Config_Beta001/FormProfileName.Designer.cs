@@ -135,6 +135,7 @@ namespace DB1000Config_Beta001
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Profil speichern";
             this.Load += new System.EventHandler(this.FormProfileName_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormProfileName_FormClosed);
             this.statusStrip1.ResumeLayout(false);
             this.statusStrip1.PerformLayout();
             this.ResumeLayout(false);

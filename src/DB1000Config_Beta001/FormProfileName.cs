@@ -35,6 +35,11 @@ namespace DB1000Config_Beta001
             tSS_Druck.Text = "pmax: " + DB1000ConfigMain.nennDruck;
         }
 
+        private void FormProfileName_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            DB1000ConfigMain.endTimeSpanEvent -= new DB1000ConfigMain.endTimeSpan(setSSlbl); //Geschlossene Form erhält kein TimerEvent mehr
+        }
+
         /// <summary>
         /// Übersetzung ändern
         /// </summary>
@@ -49,7 +54,7 @@ namespace DB1000Config_Beta001
         private void btnOK_Click(object sender, EventArgs e)                            //Werte vom Gerät lesen und unter dem Namen speichern
         {
             string name = tBName.Text.Trim();
-            if (name == "")                                                             //Ohne Namen kein Profil
+            if (name == "" || name.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0)     //Ohne gültigen Dateinamen kein Profil (bleibt im Ordner Profile)
             {
                 MessageBox.Show(res_man.GetString("FrmPrfNameEmpty", cul), res_man.GetString("sInformation", cul), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
@@ -85,7 +90,7 @@ namespace DB1000Config_Beta001
         {
             if (error)
             {
-                FormError formError = new FormError(res_man, cul);                      //Warnung wird vom Logger geschrieben
+                using FormError formError = new FormError(res_man, cul);                      //Warnung wird vom Logger geschrieben
                 formError.ShowDialog();
 
                 DB1000ConfigMain configMain = new DB1000ConfigMain();

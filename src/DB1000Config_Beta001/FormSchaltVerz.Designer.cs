@@ -284,6 +284,7 @@ namespace DB1000Config_Beta001
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Einstellung der SchaltVerzögerungszeiten";
             this.Load += new System.EventHandler(this.FormSchaltVerz_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormSchaltVerz_FormClosed);
             this.gbDB.ResumeLayout(false);
             this.gbDB.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nUDDB)).EndInit();

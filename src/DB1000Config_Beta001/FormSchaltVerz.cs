@@ -42,6 +42,11 @@ namespace DB1000Config_Beta001
             tSS_Druck.Text = "pmax: " + DB1000ConfigMain.nennDruck;
         }
 
+        private void FormSchaltVerz_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            DB1000ConfigMain.endTimeSpanEvent -= new DB1000ConfigMain.endTimeSpan(setSSlbl); //Geschlossene Form erhält kein TimerEvent mehr
+        }
+
         private bool initForm()
         {
             bool result = false;
@@ -171,7 +176,7 @@ namespace DB1000Config_Beta001
                         DB1000ConfigMain.beginTimer();
                         Logger.writeLoginEntry(DB1000ConfigMain.SActiveUser, res_man.GetString("LgSchltVrzName", cul));
                         customDialogResult = false;
-                        FormConfirm formConfirm = new FormConfirm(res_man, cul, res_man.GetString("FrmSchVerQsTitleChange", cul), res_man.GetString("FrmSchVerQsChangeValues", cul), this.Name);            //Initialisierung einer neuen Instanz von FormConfirm
+                        using FormConfirm formConfirm = new FormConfirm(res_man, cul, res_man.GetString("FrmSchVerQsTitleChange", cul), res_man.GetString("FrmSchVerQsChangeValues", cul), this.Name);            //Initialisierung einer neuen Instanz von FormConfirm
                         formConfirm.ShowDialog();
 
                         if (customDialogResult)
@@ -197,7 +202,7 @@ namespace DB1000Config_Beta001
                         }
                         else
                         {
-                            FormSchaltVerz_Load(sender, e);
+                            initForm();                                                 //Werte neu lesen
                         }
                     }
                     else closeForm(false);
@@ -205,7 +210,7 @@ namespace DB1000Config_Beta001
                 else
                 {
                     customDialogResult = false;
-                    FormConfirm formConfirm = new FormConfirm(res_man, cul, res_man.GetString("FrmSchVerQsTitleChange", cul), res_man.GetString("FrmSchVerQsChangeValues", cul), this.Name);            //Initialisierung einer neuen Instanz von FormConfirm
+                    using FormConfirm formConfirm = new FormConfirm(res_man, cul, res_man.GetString("FrmSchVerQsTitleChange", cul), res_man.GetString("FrmSchVerQsChangeValues", cul), this.Name);            //Initialisierung einer neuen Instanz von FormConfirm
                     formConfirm.ShowDialog();
 
                     if (customDialogResult)
@@ -231,14 +236,14 @@ namespace DB1000Config_Beta001
                     }
                     else
                     {
-                        FormSchaltVerz_Load(sender, e);
+                        initForm();                                                 //Werte neu lesen
                     }
                 }
             }
             if (DB1000ConfigMain.werkVersion)
             {
                 customDialogResult = false;
-                FormConfirm formConfirm = new FormConfirm(res_man, cul, res_man.GetString("FrmSchVerQsTitleChange", cul), res_man.GetString("FrmSchVerQsChangeValues", cul), this.Name);            //Initialisierung einer neuen Instanz von FormConfirm
+                using FormConfirm formConfirm = new FormConfirm(res_man, cul, res_man.GetString("FrmSchVerQsTitleChange", cul), res_man.GetString("FrmSchVerQsChangeValues", cul), this.Name);            //Initialisierung einer neuen Instanz von FormConfirm
                 formConfirm.ShowDialog();
                 
                 if (customDialogResult)
@@ -264,7 +269,7 @@ namespace DB1000Config_Beta001
                 }
                 else
                 {
-                    FormSchaltVerz_Load(sender, e);
+                    initForm();                                                 //Werte neu lesen
                 }
             }
         }
@@ -273,7 +278,7 @@ namespace DB1000Config_Beta001
         {
             if (error)
             {
-                FormError formError = new FormError(res_man, cul);                              //Warnung beim schreiben werden von Logger geschrieben
+                using FormError formError = new FormError(res_man, cul);                              //Warnung beim schreiben werden von Logger geschrieben
                 formError.ShowDialog();
 
                 DB1000ConfigMain configMain = new DB1000ConfigMain();

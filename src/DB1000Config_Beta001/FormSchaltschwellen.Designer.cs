@@ -347,6 +347,7 @@ namespace DB1000Config_Beta001
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Druckbegrenzer (PZH) / Sicherheitsdruckbegrenzer (PZHH) Schaltschwellen ändern";
             this.Load += new System.EventHandler(this.FormSchaltschwellen_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormSchaltschwellen_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.tbDB)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pBMinusDB)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pBPlusDB)).EndInit();

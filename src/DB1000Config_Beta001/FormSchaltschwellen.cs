@@ -38,6 +38,11 @@ namespace DB1000Config_Beta001
             tSS_Druck.Text = "pmax: " + DB1000ConfigMain.nennDruck;
         }
 
+        private void FormSchaltschwellen_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            DB1000ConfigMain.endTimeSpanEvent -= setSSlbl;                                  //Geschlossene Form erhält kein TimerEvent mehr
+        }
+
         private void initChart()
         {
             System.Windows.Forms.DataVisualization.Charting.Series seriesSDB = new System.Windows.Forms.DataVisualization.Charting.Series("SDBSeries");
@@ -450,6 +455,7 @@ namespace DB1000Config_Beta001
                         customDialogResult = false;
                         confirm = new DB1000Config_Beta001.WinFormen.FormConfirm(res_man, cul, res_man.GetString("FrmSchltSchwQsTitleChange", cul), res_man.GetString("FrmSchltSchwQsChangeValues", cul), this.Name);
                         confirm.ShowDialog();
+                        confirm.Dispose();
 
                         // Falls Ja gedrückt wurde und der entsprehcende Button gesetzt wurde !
                         if (customDialogResult)
@@ -507,6 +513,7 @@ namespace DB1000Config_Beta001
                     customDialogResult = false;
                     confirm = new DB1000Config_Beta001.WinFormen.FormConfirm(res_man, cul, res_man.GetString("FrmSchltSchwQsTitleChange", cul), res_man.GetString("FrmSchltSchwQsChangeValues", cul), this.Name);
                     confirm.ShowDialog();
+                    confirm.Dispose();
 
                     // Falls Ja gedrückt wurde und der entsprehcende Button gesetzt wurde !
                     if (customDialogResult)
@@ -561,6 +568,7 @@ namespace DB1000Config_Beta001
                 customDialogResult = false;
                 confirm = new DB1000Config_Beta001.WinFormen.FormConfirm(res_man, cul, res_man.GetString("FrmSchltSchwQsTitleChange", cul), res_man.GetString("FrmSchltSchwQsChangeValues", cul), this.Name);
                 confirm.ShowDialog();
+                confirm.Dispose();
 
                 // Falls Ja gedrückt wurde und der entsprehcende Button gesetzt wurde !
                 if (customDialogResult)
@@ -615,7 +623,7 @@ namespace DB1000Config_Beta001
             if (error)
             {
                 // schreibe in Logger ins log // Error
-                FormError frmError = new FormError(res_man, cul);
+                using FormError frmError = new FormError(res_man, cul);
                 frmError.ShowDialog();
                 DB1000ConfigMain mainForm = new DB1000ConfigMain();
                 mainForm.setError();

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Resources;
@@ -8,6 +9,8 @@ namespace DB1000Config_Beta001
 {
     static class Program
     {
+        static readonly Dictionary<string, Assembly> loadedAssemblies = new Dictionary<string, Assembly>();  //bereits geladene eingebettete Bibliotheken
+
         [STAThread]
         static void Main()
         {
@@ -23,13 +26,14 @@ namespace DB1000Config_Beta001
             dllName = dllName.Replace(".", "_");
 
             if (dllName.EndsWith("_resources")) return null;
+            if (loadedAssemblies.ContainsKey(dllName)) return loadedAssemblies[dllName];
 
             ResourceManager RM = new ResourceManager("DB1000Config_Beta001.Properties.Resources", Assembly.GetExecutingAssembly());
 
             byte[] bytes = (byte[])RM.GetObject(dllName);
             if (bytes == null) return null;
 
-            return Assembly.Load(bytes);
+            return loadedAssemblies[dllName] = Assembly.Load(bytes);
         }
     }
 }

@@ -292,7 +292,7 @@ namespace DB1000Config_Beta001
             switch (Kommando)
             {
                 case mKommandos.t:
-                    if (retValue[0] == 0x64 || retValue[0] == 0x73) readOK = true; //d oder s
+                    if (retValue[0] == 0x64 || retValue[0] == 0x73 || retValue[0] == 0x2D) readOK = true; //d oder s, - wenn beschäftigt
                     break;
                 case mKommandos.s:
                     readOK = true;
@@ -809,10 +809,10 @@ namespace DB1000Config_Beta001
                     value = readBytes[0] * 256 + readBytes[1];
                     if (aUnit == activeUnitEnum.DB) swapActiveUnit();
                     isOK = true;
-                }
 
-                if (aUnit2 == activeUnitEnum.DB) SchaltSchwDB = value;
-                else SchaltSchwSDB = value;
+                    if (aUnit2 == activeUnitEnum.DB) SchaltSchwDB = value;
+                    else SchaltSchwSDB = value;
+                }
             }
 
 
