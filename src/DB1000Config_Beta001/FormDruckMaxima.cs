@@ -114,7 +114,7 @@ namespace DB1000Config_Beta001
         /// </summary>
         private void deleteMaximum(activeUnitEnum activeUnit)
         {
-            using FormConfirm formConfirm = new FormConfirm(res_man, cul, res_man.GetString("FrmDrckMaxQsTitleDel", cul), String.Format(res_man.GetString("FrmDrckMaxQsDel", cul), activeUnit), this.Name);            //Initialisierung einer neuen Instanz von FormConfirm
+            using FormConfirm formConfirm = new FormConfirm(res_man, cul, res_man.GetString("FrmDrckMaxQsTitleDel", cul), String.Format(res_man.GetString("FrmDrckMaxQsDel", cul), activeUnit), this.Name);      //Initialisierung einer neuen Instanz von FormConfirm
 
             if (formConfirm.ShowDialog() == DialogResult.Yes)
             {
@@ -133,7 +133,7 @@ namespace DB1000Config_Beta001
         {
             if (error)
             {
-                using FormError formError = new FormError(res_man, cul);                              //Warnung beim schreiben werden von Logger geschrieben
+                using FormError formError = new FormError(res_man, cul);                        //Warnung beim schreiben werden von Logger geschrieben
                 formError.ShowDialog();
 
                 DB1000ConfigMain configMain = new DB1000ConfigMain();

@@ -87,7 +87,7 @@ namespace DB1000Config_Beta001
         {
             if (error)
             {
-                using FormError formError = new FormError(res_man, cul);                              //Warnung beim schreiben werden von Logger geschrieben
+                using FormError formError = new FormError(res_man, cul);                        //Warnung beim schreiben werden von Logger geschrieben
                 formError.ShowDialog();
 
                 DB1000ConfigMain configMain = new DB1000ConfigMain();

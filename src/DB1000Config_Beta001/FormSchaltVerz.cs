@@ -176,7 +176,7 @@ namespace DB1000Config_Beta001
                         DB1000ConfigMain.beginTimer();
                         Logger.writeLoginEntry(DB1000ConfigMain.SActiveUser, res_man.GetString("LgSchltVrzName", cul));
                         customDialogResult = false;
-                        using FormConfirm formConfirm = new FormConfirm(res_man, cul, res_man.GetString("FrmSchVerQsTitleChange", cul), res_man.GetString("FrmSchVerQsChangeValues", cul), this.Name);            //Initialisierung einer neuen Instanz von FormConfirm
+                        using FormConfirm formConfirm = new FormConfirm(res_man, cul, res_man.GetString("FrmSchVerQsTitleChange", cul), res_man.GetString("FrmSchVerQsChangeValues", cul), this.Name);      //Initialisierung einer neuen Instanz von FormConfirm
                         formConfirm.ShowDialog();
 
                         if (customDialogResult)
@@ -210,7 +210,7 @@ namespace DB1000Config_Beta001
                 else
                 {
                     customDialogResult = false;
-                    using FormConfirm formConfirm = new FormConfirm(res_man, cul, res_man.GetString("FrmSchVerQsTitleChange", cul), res_man.GetString("FrmSchVerQsChangeValues", cul), this.Name);            //Initialisierung einer neuen Instanz von FormConfirm
+                    using FormConfirm formConfirm = new FormConfirm(res_man, cul, res_man.GetString("FrmSchVerQsTitleChange", cul), res_man.GetString("FrmSchVerQsChangeValues", cul), this.Name);      //Initialisierung einer neuen Instanz von FormConfirm
                     formConfirm.ShowDialog();
 
                     if (customDialogResult)
@@ -243,7 +243,7 @@ namespace DB1000Config_Beta001
             if (DB1000ConfigMain.werkVersion)
             {
                 customDialogResult = false;
-                using FormConfirm formConfirm = new FormConfirm(res_man, cul, res_man.GetString("FrmSchVerQsTitleChange", cul), res_man.GetString("FrmSchVerQsChangeValues", cul), this.Name);            //Initialisierung einer neuen Instanz von FormConfirm
+                using FormConfirm formConfirm = new FormConfirm(res_man, cul, res_man.GetString("FrmSchVerQsTitleChange", cul), res_man.GetString("FrmSchVerQsChangeValues", cul), this.Name);      //Initialisierung einer neuen Instanz von FormConfirm
                 formConfirm.ShowDialog();
                 
                 if (customDialogResult)
@@ -278,7 +278,7 @@ namespace DB1000Config_Beta001
         {
             if (error)
             {
-                using FormError formError = new FormError(res_man, cul);                              //Warnung beim schreiben werden von Logger geschrieben
+                using FormError formError = new FormError(res_man, cul);                        //Warnung beim schreiben werden von Logger geschrieben
                 formError.ShowDialog();
 
                 DB1000ConfigMain configMain = new DB1000ConfigMain();
