@@ -26,7 +26,7 @@ namespace DB1000Config_Beta001
             dllName = dllName.Replace(".", "_");
 
             if (dllName.EndsWith("_resources")) return null;
-            if (loadedAssemblies.ContainsKey(dllName)) return loadedAssemblies[dllName];
+            if (loadedAssemblies.TryGetValue(dllName, out Assembly loaded)) return loaded;
 
             ResourceManager RM = new ResourceManager("DB1000Config_Beta001.Properties.Resources", Assembly.GetExecutingAssembly());
 
