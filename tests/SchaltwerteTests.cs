@@ -53,10 +53,14 @@ namespace DB1000Config.Tests
                 Dialogs.Call(f, "pBPlusDB_Click", Dialogs.Field<PictureBox>(f, "pBMinusDB"), EventArgs.Empty);
         }
 
-        private static void saveProfile(Form f, string name)
+        private bool profileNameDisposed;
+
+        private void saveProfile(Form f, string name)
         {
-            Dialogs.Answer<FormProfileName>("btnOK", p => Dialogs.Field<TextBox>(p, "tBName").Text = name);
+            FormProfileName answered = null;
+            Dialogs.Answer<FormProfileName>("btnOK", p => Dialogs.Field<TextBox>(answered = p, "tBName").Text = name);
             Dialogs.Call(f, "speichernToolStripMenuItem_Click", null, EventArgs.Empty);
+            profileNameDisposed = answered.IsDisposed;          // sonst finalisiert der GC den Dialog mit seiner geschlossenen Form
         }
 
         [Fact]
@@ -133,6 +137,7 @@ namespace DB1000Config.Tests
             var ini = new IniFile(Path.Combine(TestEnvironment.DorletoDir, "Profile", "P1.ini"));
             Assert.Equal(new[] { "16", "96", "112", "60", "80" }, new[] { "Nenndruck", "SchaltSchwDB", "SchaltSchwSDB", "SchaltVerzDB", "SchaltVerzSDB" }.Select(k => ini.IniReadValue("Profil", k)));
             Assert.Contains("Geräte-Profil P1 gespeichert", TestEnvironment.LogText);
+            Assert.True(profileNameDisposed);
         }
 
         [Fact]
@@ -156,6 +161,7 @@ namespace DB1000Config.Tests
             Assert.Equal(new[] { 96, 112, 60, 80 }, device());
             Assert.Contains(string.Format("Schaltschwelle DB: {0:f1} bar", 9.6), shown);
             Assert.Contains("Geräte-Profil P1 geschrieben", TestEnvironment.LogText);
+            Assert.True(profileNameDisposed);
         }
 
         [Fact]

@@ -254,7 +254,7 @@ namespace DB1000Config_Beta001
                     Thread.Sleep(300);
                     if (!USBHelper.get6())
                     {
-                        FormError error = new FormError("Berechnung/ Speicherung Kalibrierung fehlgeschlagen");
+                        using FormError error = new FormError("Berechnung/ Speicherung Kalibrierung fehlgeschlagen");
                         error.ShowDialog();
                         return res;
                     }
@@ -283,7 +283,7 @@ namespace DB1000Config_Beta001
                     Thread.Sleep(300);
                     if (!USBHelper.get6())
                     {
-                        FormError error = new FormError("Berechnung/ Speicherung Kalibrierung fehlgeschlagen");
+                        using FormError error = new FormError("Berechnung/ Speicherung Kalibrierung fehlgeschlagen");
                         error.ShowDialog();
                         return res;
                     }

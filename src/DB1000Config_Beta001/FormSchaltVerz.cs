@@ -160,7 +160,7 @@ namespace DB1000Config_Beta001
                 {
                     for (int i = 0; i < 3; i++)
                     {
-                        FormUser formUser = new FormUser(res_man.GetString("FrmUserNameBlckFnkt", cul), 2, i + 1, res_man, cul);                    //Nutzer anmelden Form initialisieren
+                        using FormUser formUser = new FormUser(res_man.GetString("FrmUserNameBlckFnkt", cul), 2, i + 1, res_man, cul);              //Nutzer anmelden Form initialisieren
                         formUser.ShowDialog();
                         if (FormUser.TryAgain)
                             Logger.writeLoginAttemptEntry(DB1000ConfigMain.SActiveUser, res_man.GetString("LgSchltVrzName", cul), i + 1);
@@ -298,7 +298,7 @@ namespace DB1000Config_Beta001
 
         private void speichernToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FormProfileName formProfileName = new FormProfileName(USBHelper, res_man, cul);
+            using FormProfileName formProfileName = new FormProfileName(USBHelper, res_man, cul);
             formProfileName.ShowDialog();
         }
 

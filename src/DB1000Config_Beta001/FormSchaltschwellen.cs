@@ -431,6 +431,7 @@ namespace DB1000Config_Beta001
                         // kein active User also frag ihn nach passwort // 5.4 Berechtigungsnachweis
                         formUser = new FormUser(res_man.GetString("FrmUserNameBlckFnkt", cul), 2, i + 1, res_man, cul);
                         formUser.ShowDialog();
+                        formUser.Dispose();
                         // falsch Passwort schreibe ein LOgEntry
                         if (FormUser.TryAgain)
                         {
@@ -649,7 +650,7 @@ namespace DB1000Config_Beta001
 
         private void speichernToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FormProfileName frmEingabeProfilName = new FormProfileName(USBHelper, res_man, cul);
+            using FormProfileName frmEingabeProfilName = new FormProfileName(USBHelper, res_man, cul);
             frmEingabeProfilName.ShowDialog();
         }
 
